@@ -3,11 +3,10 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
-using RENRABEX.Entities.Extension;
+using RENRABEX.Common;
 using RENRABEX.BLL;
 using RENRABEX.Data;
 using RENRABEX.Entities;
-using RENRABEX.Contant;
 using EAS;
 using EAS.Services;
 using RENRABEX.Kernel;
@@ -17,7 +16,6 @@ using RENRABEX.Configuration;
 using System.Reflection;
 using System.IO;
 using System.Data;
-using RENRABEX.Report;
 
 
 namespace RENRABEX.QianTai
@@ -272,7 +270,7 @@ namespace RENRABEX.QianTai
                 lblMeasuredNo.Text = lblMeasuredPrice.Text = "";
                 MessageBox.Show("登记成功");
 
-                picPhoto.Image = Image.FromFile(Application.StartupPath + "\\pz.jpg");
+                picPhoto.Image = Image.FromFile(System.IO.Path.Combine(Application.StartupPath, "pz.jpg"));
 
                 Clear_tab1();
             }

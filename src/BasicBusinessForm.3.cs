@@ -226,7 +226,7 @@ namespace RENRABEX.QianTai
                 tbBarcode.Text = "";
                 // After success the photo box is reset to pz.jpg from the start-up folder. That
                 // file must exist there, or Image.FromFile throws.
-                pic_zp1.Image = Image.FromFile(Application.StartupPath + "\\pz.jpg");
+                pic_zp1.Image = Image.FromFile(System.IO.Path.Combine(Application.StartupPath, "pz.jpg"));
                 Clear2();
             }
             else
@@ -568,7 +568,7 @@ namespace RENRABEX.QianTai
                     gvHYXX.DataSource = ttlist;
                 }
                 // Resets the photo box. pz.jpg must exist in the start-up folder.
-                pic_pz2.Image = Image.FromFile(Application.StartupPath + "\\pz.jpg");
+                pic_pz2.Image = Image.FromFile(System.IO.Path.Combine(Application.StartupPath, "pz.jpg"));
                 MessageBox.Show(re.Message);
             }
             else

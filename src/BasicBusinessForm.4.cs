@@ -304,7 +304,7 @@ namespace RENRABEX.QianTai
                 MessageBox.Show(result.Message);
                 // On success the photo box is reset to pz.jpg from the application folder before
                 // the fields are cleared.
-                pic_zp3.Image = Image.FromFile(Application.StartupPath + "\\pz.jpg");
+                pic_zp3.Image = Image.FromFile(System.IO.Path.Combine(Application.StartupPath, "pz.jpg"));
                 Clear5();
             }
             else

@@ -11,14 +11,8 @@ using RENRABEX.BLL;
 using RENRABEX.Common;
 using RENRABEX.Entities;
 using RENRABEX.Entities.DTO;
-using EAS.Data.Access;
-using EAS.QueryFilters;
-using EAS.Windows;
 using System.Drawing;
 using DirectShowLib;
-using RENRABEX.QianTai.Properties;
-using RENRABEX.QianTai.Ywx;
-using RENRABEX.QianTai.Web;
 
 namespace RENRABEX.QianTai
 {
@@ -376,12 +370,12 @@ namespace RENRABEX.QianTai
         /// </summary>
         private void Init()
         {
-            string s = Application.StartupPath + "\\pz.jpg";
+            string s = System.IO.Path.Combine(Application.StartupPath, "pz.jpg");
             picPhoto.Image = Image.FromFile(s);
             pic_zp3.Image = Image.FromFile(s);
             pic_pz2.Image = Image.FromFile(s);
 
-            string s1 = Application.StartupPath + "\\pz1.jpg";
+            string s1 = System.IO.Path.Combine(Application.StartupPath, "pz1.jpg");
             pic_zp1.Image = Image.FromFile(s1);
 
 

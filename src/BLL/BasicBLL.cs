@@ -1,0 +1,8 @@
+using RENRABEX.Data;
+
+namespace RENRABEX.BLL
+{
+    public partial class BasicBLL : IBasic
+    {
+    }
+}

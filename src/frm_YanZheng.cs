@@ -1,0 +1,8 @@
+using System.Windows.Forms;
+
+namespace RENRABEX.QianTai
+{
+    public class frm_YanZheng : Form
+    {
+    }
+}
