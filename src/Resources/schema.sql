@@ -36,3 +36,12 @@ CREATE TABLE t_tempdjxm (id INTEGER PRIMARY KEY AUTOINCREMENT, tm INTEGER, zhbm 
   pddate TEXT, pdtime TEXT);
 -- serial numbers handed out (member numbers, barcodes, table serials)
 CREATE TABLE xlh (mc TEXT PRIMARY KEY, dqz INTEGER);
+-- everyone with a barcode: individual (lx 0) and group (lx 1) people in one shape; tcbm is the group for lx 1
+CREATE VIEW ry AS
+  SELECT g.tm, 0 AS lx, g.hyh, g.xm, g.xb, g.nl, g.hyzk, g.sfzh, g.csrq, g.dh AS tel, g.dz AS txdz, g.ygh, g.ssbm, '' AS khmc,
+    g.tmztz, g.fddm, g.tjrq, g.image, g.dxtj, g.zjm, g.tcbm, c.tcmc, g.tjzje, g.tczl, 100 AS jxzl, 1 AS jxgzfbj
+  FROM grgzb g LEFT JOIN tc c ON c.tcbm = g.tcbm
+  UNION ALL
+  SELECT t.tm, 1, t.hyh, t.xm, t.xb, t.nl, t.hyzk, t.sfzh, t.csrq, t.tel, t.bz, t.ygh, t.ssbm, h.khmc,
+    t.tmztz, t.fddm, t.tjrq, t.image, t.dxtj, t.zjm, t.htfzbm, f.htfzmc, t.tjzje, 100, f.jxzl, f.jxgzfbj
+  FROM ttgzb t LEFT JOIN ht h ON h.htbm = t.htbm LEFT JOIN htfzb f ON f.htfzbm = t.htfzbm;
