@@ -14,6 +14,7 @@ namespace RENRABEX.QianTai
         {
             Text = "体检中心前台";
             IsMdiContainer = true;
+            Size = new System.Drawing.Size(1400, 900);
             WindowState = FormWindowState.Maximized;
             MenuStrip menu = new MenuStrip();
             ToolStripMenuItem modules = new ToolStripMenuItem("模块");

@@ -45,3 +45,12 @@ INSERT INTO t_tempdjxm (tm, zhbm, ksbm, ztz, djrq, czy, fddm, jg, zhjg, wcsj) VA
   (1000000004, 2, 2, 0, '2026-12-01 09:00:00', 'admin', 1, 2000, 2000, NULL),
   (1000000004, 3, 3, 3, '2026-12-01 09:00:00', 'admin', 1, 2500, 2500, '2026-12-01 09:40:00'),
   (1000000004, 10, 1, 0, '2026-12-01 09:00:00', 'admin', 1, 3000, 3000, NULL);
+-- an individual visitor waiting: two items taken back for later (state 6)
+INSERT INTO grgzb (tm, hyh, tcbm, xm, xb, nl, hyzk, tjrq, tmztz, tjzje, tczje, tczl, djczy, zjm, dh, dz, sfzh, csrq, fddm, sj) VALUES
+  (1, 2, 2, '李娜', 1, 41, 1, '2026-12-01 08:30:00', 6, 12000, 12000, 100, 'admin', 'LN', '13800000002', '北京市东城区安定门2号', '110101198503152246', '1985-03-15 00:00:00', 1, '');
+INSERT INTO t_tempdjxm (tm, zhbm, ksbm, ztz, djrq, czy, fddm, jg, zhjg, wcsj) VALUES
+  (1, 1, 1, 3, '2026-12-01 08:30:00', 'admin', 1, 2000, 2000, '2026-12-01 09:00:00'),
+  (1, 3, 3, 3, '2026-12-01 08:30:00', 'admin', 1, 2500, 2500, '2026-12-01 09:10:00'),
+  (1, 6, 5, 3, '2026-12-01 08:30:00', 'admin', 1, 1000, 1000, '2026-12-01 09:20:00'),
+  (1, 7, 2, 4, '2026-12-01 08:30:00', 'admin', 1, 5000, 5000, NULL),
+  (1, 9, 3, 4, '2026-12-01 08:30:00', 'admin', 1, 1500, 1500, NULL);

@@ -26,7 +26,7 @@ namespace RENRABEX.QianTai.Tests
                 Assert.Equal(5, ((List<keshi>)Ui.Get<ComboBox>(extra, "cbTJKS").DataSource).Count);
 
                 frmDaiChaRenYuan pending = ui.Open<frmDaiChaRenYuan>();
-                Assert.NotNull(Ui.Get<BindingSource>(pending, "dtogzbBindingSource").DataSource as List<dto_gzb>);
+                Assert.Equal("李娜", ((List<dto_gzb>)Ui.Get<BindingSource>(pending, "dtogzbBindingSource").DataSource)[0].xm);
                 Assert.Empty(ui.Messages);
             }
         }
