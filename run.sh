@@ -4,6 +4,9 @@
 set -e
 cd "$(dirname "$0")"
 dotnet build -v q -nologo
+# The PDF printer (CUPS, printer-driver-cups-pdf; files land in ~/PDF): start cupsd, make it the default when none is set.
+pgrep -x cupsd >/dev/null || cupsd
+LC_ALL=C lpstat -d 2>/dev/null | grep -q "destination:" || { lpadmin -p PDF -v cups-pdf:/ -m lsb/usr/cups-pdf/CUPS-PDF_opt.ppd -E; lpoptions -d PDF >/dev/null; }
 exe=src/bin/Debug/RENRABEX.QianTai.exe
 export MONO_IOMAP=all
 if [ -n "$DISPLAY" ]; then mono "$exe"; else xvfb-run -a mono "$exe"; fi
