@@ -355,8 +355,8 @@ namespace RENRABEX.QianTai
                 // the text back to 0 or 1.
                 tb3_JFFS.Text = htfzmx.gzfbj == 1 ? "自费" : "公费";
                 tb3_JXFS.Text = htfzmx.jxgzfbj == 1 ? "自费" : "公费";
-                // Group sex 1 shows 女 and any other value shows 男.
-                tb3_SYXB.Text = htfzmx.xb == 1 ? "女" : "男";
+                // Group sex 0 shows 男, 1 shows 女, and 2 (any, as tab3_bc_Click reads it) shows 不限.
+                tb3_SYXB.Text = htfzmx.xb == 1 ? "女" : htfzmx.xb == 0 ? "男" : "不限";
                 string hyzk = "不限";
                 // Group marital code 0 is 未婚, 1 is 已婚, and anything else is 不限.
                 if (htfzmx.hyzk == 0)
@@ -805,6 +805,7 @@ namespace RENRABEX.QianTai
                 else
                 {
                     SetReadonly();
+                    tab3_op = "";
                     if (ttlist == null)
                         ttlist = new List<t_ttgzb>();
                     // Tag holds "hyh|tm". For example, "1052|30017" gives member 1052 and barcode

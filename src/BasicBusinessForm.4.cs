@@ -70,6 +70,7 @@ namespace RENRABEX.QianTai
         private void Clear4()
         {
             tbTM4.Text = "";
+            tbTM4_1.Text = "";
             tbXM4.Text = "";
             tbXB4.Text = "";
             tbNL4.Text = "";

@@ -318,7 +318,7 @@ namespace RENRABEX.QianTai
                 // object held in the list.
                 temp1.Remove(temp);
                 gvLSJX.DataSource = null;
-                gvLSJX.DataSource = temp1;
+                gvLSJX.DataSource = temp1.ToList();
                 SetJXFY();
             }
         }

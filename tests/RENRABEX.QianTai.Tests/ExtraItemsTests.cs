@@ -35,6 +35,11 @@ namespace RENRABEX.QianTai.Tests
                 Assert.Equal("112", Ui.Get<TextBox>(f, "tbSSJE").Text);
                 add("心电图");
                 Assert.Equal("该组合项目已经在套餐项目或者加项中存在！", ui.Last);
+                DataGridView pending = Ui.Get<DataGridView>(f, "gvLSJX");
+                pending.CurrentCell = pending.Rows[1].Cells[0];
+                Ui.Call(f, "gvLSJX_CellDoubleClick", pending, new DataGridViewCellEventArgs(0, 1));
+                Assert.Equal("48", Ui.Get<TextBox>(f, "tbSSJE").Text);
+                add("胸部正位片");
 
                 Ui.Call(f, "btnQD_Click");
                 Assert.Equal("临时加项成功", ui.Last);
