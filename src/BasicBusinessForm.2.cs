@@ -505,7 +505,7 @@ namespace RENRABEX.QianTai
             list2.Remove(ks);
 
             gvPackageItems.DataSource = null;
-            gvPackageItems.DataSource = list2;
+            gvPackageItems.DataSource = list2.ToList();
 
             GetTCJG();
         }
@@ -533,7 +533,7 @@ namespace RENRABEX.QianTai
             {
                 return;
             }
-            gvAddOnDetails.DataSource = list2;
+            gvAddOnDetails.DataSource = list2.ToList();
         }
 
         private void btnQX_Click(object sender, EventArgs e)
@@ -595,7 +595,7 @@ namespace RENRABEX.QianTai
             gvAddOnItems.DataSource = null;
             if (list1 != null && list1.Count > 0)
             {
-                gvAddOnItems.DataSource = list1;
+                gvAddOnItems.DataSource = list1.ToList();
             }
 
             GetAddOnTotal();
@@ -608,7 +608,7 @@ namespace RENRABEX.QianTai
                 short xb = (short)cbGender.SelectedIndex;
                 short hyzk = (short)cbMaritalStatus.SelectedIndex;
                 string zjm = tbDeptSearch.Text.Trim();
-                zjm = zjm.ToLower();
+                zjm = zjm.ToUpper();
                 Load_tab1_ZHXM(zjm, xb, hyzk);
             }
         }
@@ -658,7 +658,7 @@ namespace RENRABEX.QianTai
                 gvAddOnDetails.DataSource = null;
                 if (list3 != null && list3.Count > 0)
                 {
-                    gvAddOnDetails.DataSource = list3;
+                    gvAddOnDetails.DataSource = list3.ToList();
                 }
                 list2.Add(thxm0);
                 gvPackageItems.DataSource = null;
