@@ -12,29 +12,38 @@ namespace RENRABEX.BLL
     {
         public int gethyh(int fddm, int n)
         {
-            return Next("hyh", "SELECT IFNULL(MAX(hyh), 0) FROM hyb", n);
+            using (SqliteConnection c = Db.Open()) return Hyh(c, n);
         }
 
         public int gettmh(int fddm, int lx, int n)
         {
-            return lx == 0
-                ? Next("tm0", "SELECT IFNULL(MAX(tm), 0) FROM grgzb WHERE tm < 1000000000", n)
-                : Next("tm1", "SELECT MAX(IFNULL(MAX(tm), 0), 999999999) FROM ttgzb", n);
+            using (SqliteConnection c = Db.Open()) return Tm(c, lx, n);
         }
 
         public int GetMax(string table, int n)
         {
-            table = table.Replace("dbo.", "");
-            return Next(table, "SELECT IFNULL(MAX(xh), 0) FROM " + table, n);
+            using (SqliteConnection c = Db.Open()) return Max(c, table.Replace("dbo.", ""), n);
         }
 
-        static int Next(string mc, string seedSql, int n)
+        internal static int Hyh(SqliteConnection c, int n)
         {
-            using (SqliteConnection c = Db.Open()) return Next(c, mc, seedSql, n);
+            return Next(c, "hyh", "SELECT IFNULL(MAX(hyh), 0) FROM hyb", n);
+        }
+
+        internal static int Tm(SqliteConnection c, int lx, int n)
+        {
+            return lx == 0
+                ? Next(c, "tm0", "SELECT IFNULL(MAX(tm), 0) FROM grgzb WHERE tm < 1000000000", n)
+                : Next(c, "tm1", "SELECT MAX(IFNULL(MAX(tm), 0), 999999999) FROM ttgzb", n);
+        }
+
+        internal static int Max(SqliteConnection c, string table, int n)
+        {
+            return Next(c, table, "SELECT IFNULL(MAX(xh), 0) FROM " + table, n);
         }
 
         /// <summary>Takes n numbers of the named serial and answers the first.</summary>
-        internal static int Next(SqliteConnection c, string mc, string seedSql, int n)
+        static int Next(SqliteConnection c, string mc, string seedSql, int n)
         {
             Db.Execute(c, "INSERT OR IGNORE INTO xlh (mc, dqz) VALUES (@p0, (" + seedSql + "))", mc);
             Db.Execute(c, "UPDATE xlh SET dqz = dqz + @p1 WHERE mc = @p0", mc, n);

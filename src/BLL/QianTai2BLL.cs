@@ -141,11 +141,11 @@ namespace RENRABEX.BLL
             {
                 if (model.hyh == 0)
                 {
-                    model.hyh = BasicBLL.Next(c, "hyh", "SELECT IFNULL(MAX(hyh), 0) FROM hyb", 1);
+                    model.hyh = BasicBLL.Hyh(c, 1);
                     Db.Execute(c, "INSERT INTO hyb (hyh, sfz, xm, xb, hyzk, nl, tel1, txdz, csrq, xx, hybz, fddm) VALUES (@p0, @p1, @p2, @p3, @p4, @p5, @p6, @p7, @p8, 4, 1, @p9)",
                         model.hyh, model.sfzh, model.xm, model.xb, model.hyzk, model.nl, model.tel, model.bz, model.csrq, model.fddm);
                 }
-                model.tm = BasicBLL.Next(c, "tm1", "SELECT MAX(IFNULL(MAX(tm), 0), 999999999) FROM ttgzb", 1);
+                model.tm = BasicBLL.Tm(c, 1, 1);
                 Db.Execute(c, "INSERT INTO ttgzb (tm, hyh, htbm, htfzbm, xm, zjm, xb, nl, hyzk, ygh, ssbm, tel, bz, sfzh, csrq, tjzje, image, fddm, lrczy, tmztz) " +
                     "VALUES (@p0, @p1, @p2, @p3, @p4, @p5, @p6, @p7, @p8, @p9, @p10, @p11, @p12, @p13, @p14, @p15, @p16, @p17, @p18, 0)",
                     model.tm, model.hyh, model.htbm, model.htfzbm, model.xm, model.zjm, model.xb, model.nl, model.hyzk, model.ygh, model.ssbm,

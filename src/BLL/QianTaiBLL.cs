@@ -107,7 +107,7 @@ namespace RENRABEX.BLL
                     int je = (int)Math.Round(i.zhj_v * 100);
                     Db.Execute(c, "INSERT INTO jjx (xh, tm, zhbm, jjx, ysfbz, zl, jjxje, jglx, jjxlx, czy, fddm, jyysbm, jyys, jffs, czrq) " +
                         "VALUES (@p0, @p1, @p2, 0, 0, @p3, @p4, 1, 2, @p5, @p6, @p7, @p8, @p9, @p10)",
-                        BasicBLL.Next(c, "jjx", "SELECT IFNULL(MAX(xh), 0) FROM jjx", 1), tm, i.zhbm, i.zl, je, czy, fddm, i.jyysbm, i.jyys, jffs, DateTime.Now);
+                        BasicBLL.Max(c, "jjx", 1), tm, i.zhbm, i.zl, je, czy, fddm, i.jyysbm, i.jyys, jffs, DateTime.Now);
                     QianTai2BLL.AddItems(c, tm, new[] { i.zhbm }, fddm, czy, false);
                     Db.Execute(c, "UPDATE t_tempdjxm SET zhjg = @p2, tjys = @p3 WHERE tm = @p0 AND zhbm = @p1", tm, i.zhbm, je, i.jyys);
                 }

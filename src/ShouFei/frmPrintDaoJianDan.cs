@@ -18,16 +18,13 @@ namespace RENRABEX.ShouFei
         DataTable items;
 
         /// <summary>
-        /// Loads the person (group member from barcode 1000000000, else individual) and the items to be examined:
+        /// Loads the person (the ry view: company and group for a group member) and the items to be examined:
         /// the barcode's items with ztz 0, or, for a group member not yet registered (tmztz 0), the group's items.
         /// </summary>
         public void init(int tm)
         {
             this.tm = tm;
-            DataTable p = tm >= 1000000000
-                ? Db.Query("SELECT g.xm, g.xb, g.nl, g.tmztz, h.khmc, f.htfzmc FROM ttgzb g LEFT JOIN ht h ON h.htbm = g.htbm " +
-                           "LEFT JOIN htfzb f ON f.htfzbm = g.htfzbm WHERE g.tm = @p0", tm)
-                : Db.Query("SELECT xm, xb, nl, tmztz, '' AS khmc, '' AS htfzmc FROM grgzb WHERE tm = @p0", tm);
+            DataTable p = Db.Query("SELECT xm, xb, nl, tmztz, khmc, CASE lx WHEN 1 THEN tcmc ELSE '' END AS htfzmc FROM ry WHERE tm = @p0", tm);
             person = p.Rows.Count > 0 ? p.Rows[0] : null;
             items = tm >= 1000000000 && person != null && Convert.ToInt32(person["tmztz"]) == 0
                 ? Db.Query("SELECT k.ksmc, z.zhmc FROM ttgzb g JOIN htfzxm x ON x.htfzbm = g.htfzbm JOIN zhxm z ON z.zhbm = x.zhbm " +
