@@ -896,7 +896,10 @@ namespace RENRABEX.QianTai
 
         private void tb3_SFZH_Leave(object sender, EventArgs e)
         {
-            jysfzh();
+            // Mono also raises Leave when the main window is activated again while the ID box keeps the
+            // focus, and twice for one click: the check runs once focus has really moved and settled.
+            if (ActiveControl != tb3_SFZH)
+                BeginInvoke(new MethodInvoker(jysfzh));
         }
 
         /// <summary>

@@ -2,6 +2,8 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Linq;
+using System.Reflection;
+using System.Threading;
 using System.Windows.Forms;
 using RENRABEX.BLL;
 using RENRABEX.Data;
@@ -31,6 +33,23 @@ namespace RENRABEX.QianTai.Tests
         static void Pick(DataGridView grid, int row)
         {
             grid.CurrentCell = grid.Rows[row].Cells[0];
+        }
+
+        /// <summary>A left click, through the control's own message handling as Mono runs it for the mouse.</summary>
+        static void Click(Control c)
+        {
+            MethodInfo wndProc = c.GetType().GetMethod("WndProc", BindingFlags.Instance | BindingFlags.NonPublic);
+            foreach (int msg in new[] { 0x201, 0x202 })
+                wndProc.Invoke(c, new object[] { Message.Create(c.Handle, msg, (IntPtr)(msg == 0x201 ? 1 : 0), (IntPtr)0x00050005) });
+        }
+
+        static void Settle()
+        {
+            for (int i = 0; i < 20; i++)
+            {
+                Application.DoEvents();
+                Thread.Sleep(20);
+            }
         }
 
         static string Items(int tm)
@@ -93,6 +112,29 @@ namespace RENRABEX.QianTai.Tests
                     Assert.Equal(DateTime.Today.ToString("yyyy-MM-dd"), x["pddate"]);
                     Assert.NotEqual(DBNull.Value, x["pdtime"]);
                 });
+            }
+        }
+
+        [Fact]
+        public void Tab3_AWrongIdNumberIsRefusedOnce_FocusGoesBackToTheIdBoxAndStaysThere()
+        {
+            using (Ui ui = new Ui())
+            {
+                BasicBusinessForm f = Open(ui, 2);
+                Ui.Call(f, "btnQB3_Click");
+                Pick(Ui.Get<DataGridView>(f, "gvTJDW"), 0);
+                Ui.Call(f, "tab3_xj_Click");
+                TextBox sfzh = Ui.Get<TextBox>(f, "tb3_SFZH");
+                sfzh.Text = "1234";
+                sfzh.Select();
+                Click(Ui.Get<TextBox>(f, "tb3_XM"));
+                Settle();
+                Assert.Equal(new[] { "身份证号长度不符" }, ui.Messages);
+                Assert.Same(sfzh, f.ActiveControl);
+                // The main window is activated again once the message has closed.
+                f.MdiParent.ActiveControl = f;
+                Settle();
+                Assert.Single(ui.Messages);
             }
         }
 
