@@ -565,7 +565,7 @@ namespace RENRABEX.QianTai
                 gvHYXX.DataSource = null;
                 if (ttlist != null && ttlist.Count > 0)
                 {
-                    gvHYXX.DataSource = ttlist;
+                    gvHYXX.DataSource = ttlist.ToList();
                 }
                 // Resets the photo box. pz.jpg must exist in the start-up folder.
                 pic_pz2.Image = Image.FromFile(System.IO.Path.Combine(Application.StartupPath, "pz.jpg"));
@@ -814,7 +814,7 @@ namespace RENRABEX.QianTai
                     t_Ttgzb.tm = int.Parse(t_ttdj.Tag.Split('|')[1]);
                     ttlist.Add(t_Ttgzb);
                     gvHYXX.DataSource = null;
-                    gvHYXX.DataSource = ttlist;
+                    gvHYXX.DataSource = ttlist.ToList();
                     MessageBox.Show("添加成功");
                 }
             }
@@ -840,7 +840,7 @@ namespace RENRABEX.QianTai
                     ttlist.Remove(t_ttdj0);
                     ttlist.Add(t_Ttgzb);
                     gvHYXX.DataSource = null;
-                    gvHYXX.DataSource = ttlist;
+                    gvHYXX.DataSource = ttlist.ToList();
                     MessageBox.Show("人员信息修改成功");
                 }
             }
@@ -1006,7 +1006,7 @@ namespace RENRABEX.QianTai
             {
                 return;
             }
-            gvHYXX.DataSource = ttlist;
+            gvHYXX.DataSource = ttlist.ToList();
         }
 
 

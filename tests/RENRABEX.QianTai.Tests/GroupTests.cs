@@ -192,7 +192,15 @@ namespace RENRABEX.QianTai.Tests
                 Assert.Equal(new object[] { 2L, 0L }, Db.Query("SELECT tmztz, jffs FROM ttgzb WHERE tm = 1000000002").Rows[0].ItemArray);
                 Assert.Equal("1,2,3,10", Items(1000000002));
                 Assert.DoesNotContain(1000000002, shown());
-                Assert.Equal(new[] { "添加成功", "人员信息修改成功", "登记成功" }, ui.Messages);
+                // The grid is bound again after rows have left it: registering the last row, 全部, 修改.
+                Pick(hy, 1);
+                Ui.Call(f, "tb3_btnDJ_Click");
+                Ui.Call(f, "tab3_btnQB_Click");
+                Assert.Equal(new[] { 1000000001 }, shown());
+                Pick(hy, 0);
+                Ui.Call(f, "tab3_xg_Click");
+                Ui.Call(f, "tab3_bc_Click");
+                Assert.Equal(new[] { "添加成功", "人员信息修改成功", "登记成功", "登记成功", "人员信息修改成功" }, ui.Messages);
             }
         }
     }
