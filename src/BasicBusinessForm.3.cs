@@ -897,9 +897,11 @@ namespace RENRABEX.QianTai
         private void tb3_SFZH_Leave(object sender, EventArgs e)
         {
             // Mono also raises Leave when the main window is activated again while the ID box keeps the
-            // focus, and twice for one click: the check runs once focus has really moved and settled.
+            // focus, and twice for one click: the check runs once focus has really moved and settled,
+            // on the number that was left (取消 and 读卡 put another one in the box).
+            string sfzh = tb3_SFZH.Text;
             if (ActiveControl != tb3_SFZH)
-                BeginInvoke(new MethodInvoker(jysfzh));
+                BeginInvoke(new MethodInvoker(() => { if (tb3_SFZH.Text == sfzh) jysfzh(); }));
         }
 
         /// <summary>

@@ -634,7 +634,7 @@ namespace RENRABEX.QianTai
                 return;
             }
             tb3_SFZH.Text = obj.sfzh;
-            tb3_SFZH_Leave(null, null);
+            jysfzh();
             string xm = obj.xm;
             tb3_XM.Text = xm;
             // The address from the card is only used when the field is still empty. This is

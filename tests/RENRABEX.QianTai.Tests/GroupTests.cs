@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Data;
 using System.Linq;
 using System.Reflection;
-using System.Threading;
 using System.Windows.Forms;
 using RENRABEX.BLL;
 using RENRABEX.Data;
@@ -41,15 +40,6 @@ namespace RENRABEX.QianTai.Tests
             MethodInfo wndProc = c.GetType().GetMethod("WndProc", BindingFlags.Instance | BindingFlags.NonPublic);
             foreach (int msg in new[] { 0x201, 0x202 })
                 wndProc.Invoke(c, new object[] { Message.Create(c.Handle, msg, (IntPtr)(msg == 0x201 ? 1 : 0), (IntPtr)0x00050005) });
-        }
-
-        static void Settle()
-        {
-            for (int i = 0; i < 20; i++)
-            {
-                Application.DoEvents();
-                Thread.Sleep(20);
-            }
         }
 
         static string Items(int tm)
@@ -128,12 +118,12 @@ namespace RENRABEX.QianTai.Tests
                 sfzh.Text = "1234";
                 sfzh.Select();
                 Click(Ui.Get<TextBox>(f, "tb3_XM"));
-                Settle();
+                Ui.Settle();
                 Assert.Equal(new[] { "身份证号长度不符" }, ui.Messages);
                 Assert.Same(sfzh, f.ActiveControl);
                 // The main window is activated again once the message has closed.
                 f.MdiParent.ActiveControl = f;
-                Settle();
+                Ui.Settle();
                 Assert.Single(ui.Messages);
             }
         }

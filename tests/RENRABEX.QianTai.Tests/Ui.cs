@@ -68,6 +68,16 @@ namespace RENRABEX.QianTai.Tests
             Call(form, handler, null, new KeyEventArgs(Keys.Enter));
         }
 
+        /// <summary>Lets the form handle what it has posted to itself, message boxes included.</summary>
+        public static void Settle()
+        {
+            for (int i = 0; i < 20; i++)
+            {
+                Application.DoEvents();
+                System.Threading.Thread.Sleep(20);
+            }
+        }
+
         public string Last { get { return Messages.LastOrDefault(); } }
 
         public void Dispose()
