@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using RENRABEX.BLL;
 using RENRABEX.Data;
@@ -37,9 +36,8 @@ namespace RENRABEX.QianTai.Tests
         /// <summary>A left click, through the control's own message handling as Mono runs it for the mouse.</summary>
         static void Click(Control c)
         {
-            MethodInfo wndProc = c.GetType().GetMethod("WndProc", BindingFlags.Instance | BindingFlags.NonPublic);
             foreach (int msg in new[] { 0x201, 0x202 })
-                wndProc.Invoke(c, new object[] { Message.Create(c.Handle, msg, (IntPtr)(msg == 0x201 ? 1 : 0), (IntPtr)0x00050005) });
+                Ui.Call(c, "WndProc", Message.Create(c.Handle, msg, (IntPtr)(msg == 0x201 ? 1 : 0), (IntPtr)0x00050005));
         }
 
         static string Items(int tm)
