@@ -292,12 +292,11 @@ namespace RENRABEX.QianTai
                 if (tc.sjjg != tc.yhjg)
                 {
                     double yhjgd = 0;
-                    double.TryParse((tc.yhjg / 100).ToString(), out yhjgd);
+                    double.TryParse((tc.yhjg / 100.0).ToString(), out yhjgd);
                     tbPackagePrice.Text = yhjgd.ToString();
                     double zl = (double)udPackageQty.Value;
-                    // The discounted price is divided by 100 once when read and again here, so the
-                    // subtotal is the discounted price over 10000 times the quantity; 250000 with
-                    // a quantity of 1 shows 25 as the price and 0.25 before rounding.
+                    // The discounted price is stored in fen and shown in yuan; the rate box is in
+                    // percent, so 19950 at a rate of 100 shows 199.5 as the price and 200 rounded.
                     double zhje = yhjgd * zl / 100;
                     double zhjeTemp = Math.Round(zhje, 0);
                     tbPackageSubtotal.Text = zhjeTemp.ToString();
@@ -434,9 +433,8 @@ namespace RENRABEX.QianTai
             double tcjg = 0;
             double.TryParse(tbPackagePrice.Text, out tcjg);
             double zhje = tcjg * zl / 100;
-            // Rounding to two places and then casting to int truncates the fraction, so 12.75
-            // becomes 12 here, while the selection handlers round the same figure to 13.
-            int izhje = (int)Math.Round(zhje, 2);
+            // Rounded to whole yuan, as the selection handlers do: 12.75 becomes 13.
+            int izhje = (int)Math.Round(zhje, 0);
             tbPackageSubtotal.Text = izhje.ToString();
 
             double zhje2 = 0;
@@ -453,7 +451,7 @@ namespace RENRABEX.QianTai
             double jxjg = 0;
             double.TryParse(tbAddOnPrice.Text, out jxjg);
             double zhje = jxjg * zl / 100;
-            int izhje = (int)Math.Round(zhje, 2);
+            int izhje = (int)Math.Round(zhje, 0);
             tbAddOnSubtotal.Text = izhje.ToString();
 
             double zhje2 = 0;
@@ -751,6 +749,7 @@ namespace RENRABEX.QianTai
                 ret = _r.read();
                 if (ret != 0)
                 {
+                    _r.exit();
                     MessageBox.Show("读卡失败！");
                     return;
                 }

@@ -182,13 +182,14 @@ namespace RENRABEX.QianTai
                 tab5_DXTJ.Enabled = (model.lx == 0 ? true : false);
                 try
                 {
-                    // Any failure to decode the stored photo is swallowed, and the picture box
-                    // keeps whatever image it already had.
+                    // A missing photo, or one that cannot be decoded, shows pz.jpg, so the previous
+                    // person's photo is not saved onto this one.
                     MemoryStream ms = new MemoryStream(model.image);
                     pic_zp3.Image = Image.FromStream(ms);
                 }
                 catch
                 {
+                    pic_zp3.Image = Image.FromFile(System.IO.Path.Combine(Application.StartupPath, "pz.jpg"));
                 }
             }
         }
@@ -444,6 +445,7 @@ namespace RENRABEX.QianTai
         {
             if (e.KeyCode == Keys.Enter)
             {
+                cx_gzb = null;
                 int tm = 0;
                 if (txt_cx_tm.Text.Trim().Length == 0)
                 {
@@ -630,6 +632,7 @@ namespace RENRABEX.QianTai
             ret = obj.read();
             if (ret != 0)
             {
+                obj.exit();
                 MessageBox.Show("读卡失败！");
                 return;
             }

@@ -584,9 +584,9 @@ namespace RENRABEX.QianTai
         void Clear_tab1()
         {
             tbIdCardNo.Text = "";
-            // Setting SelectedValue on a box filled through Items does not select by bm; for the
-            // exam-type box, 0 selects an entry only if some jbbm equals 0.
-            cbSalesStaff.SelectedValue = 0;
+            // The sales staff box is filled through Items, where SelectedValue selects nothing, so
+            // it is cleared by index; for the exam-type box, 0 selects an entry only if some jbbm equals 0.
+            cbSalesStaff.SelectedIndex = -1;
             cbExamType.SelectedValue = 0;
 
             tbMemberNo.Text = "";

@@ -93,7 +93,8 @@ namespace RENRABEX.QianTai
                     }
                     // Items are listed with status 0 here, while the register tab lists items with
                     // ztz.回收. The grid row count later decides whether the take-back button may
-                    // proceed.
+                    // proceed, and the name box's Tag keeps the barcode that was checked.
+                    tbXM.Tag = tm;
                     List<t_tempdjxm> list = ServiceContainer.GetService<It_tempdjxm>().GetModelBytm(tm, (short)0);
                     ttempdjxmBindingSource.DataSource = list;
 
@@ -119,16 +120,16 @@ namespace RENRABEX.QianTai
             }
             if (int.TryParse(_tm, out tm))
             {
-                // The name box is filled only after a successful Enter lookup, so an empty name
-                // means the barcode was never checked for 正在体检.
-                if (tbXM.Text == "")
+                // The name box is filled only after a successful Enter lookup, so an empty name, or
+                // a barcode other than the one looked up, was never checked for 正在体检.
+                if (tbXM.Text == "" || !tm.Equals(tbXM.Tag))
                 {
                     MessageBox.Show("请输入条码后回车查看需要待查人员！");
                 }
 
                 else
                 {
-                    // Updatedjxm is given the new status first and the prior status second. Only
+                    // Updatedjxm is given the items' new status first and the person's second. Only
                     // State == 1 clears the form and refreshes the pending list; any other result
                     // leaves the inputs as they are and shows nothing.
                     if (ServiceContainer.GetService<It_tempdjxm>().Updatedjxm(tm, (short)ztz.回收, (short)ztz.准备体检).State == 1)
@@ -203,6 +204,7 @@ namespace RENRABEX.QianTai
                         cbbhyzk2.SelectedIndex = le.hyzk;
                         tbtjrq.Text = le.tjrq.ToString();
                     }
+                    tbxm2.Tag = tm;
                     List<t_tempdjxm> list = ServiceContainer.GetService<It_tempdjxm>().GetModelBytm(tm, (short)ztz.回收);
                     ttempdjxmBindingSource1.DataSource = list;
                 }
@@ -225,15 +227,15 @@ namespace RENRABEX.QianTai
             }
             if (int.TryParse(_tm, out tm))
             {
-                if (tbxm2.Text == "")
+                if (tbxm2.Text == "" || !tm.Equals(tbxm2.Tag))
                 {
                     MessageBox.Show("请输入条码后回车查看需要体检的人员！");
                 }
 
                 else
                 {
-                    // Items move from 正在待检 to 正在体检. The order of the two statuses matters in the
-                    // same way as in the take-back update.
+                    // Taken-back items go back to 正在待检 and the person to 正在体检, in the same order
+                    // as in the take-back update.
                     if (ServiceContainer.GetService<It_tempdjxm>().Updatedjxm(tm, (short)ztz.正在待检, (short)ztz.正在体检).State == 1)
                     {
                         this.tb2_TM.Text = "";

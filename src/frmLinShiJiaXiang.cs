@@ -161,6 +161,9 @@ namespace RENRABEX.QianTai
             tbSSJE.Text = "0";
             gvLSJX.DataSource = null;
             gvZHX_TJ.DataSource = null;
+            // A doctor search leaves only its matches in the list, perhaps none: all doctors come back first.
+            cbJYYS.Items.Clear();
+            cbJYYS.Items.AddRange(lty.ToArray());
             cbJYYS.SelectedIndex = 0;
 
             // Resetting tmh and lxz keeps a later submit from using the previous client.

@@ -43,6 +43,14 @@ namespace RENRABEX.QianTai.Tests
 
                 Ui.Call(f, "btnQD_Click");
                 Assert.Equal("临时加项成功", ui.Last);
+                ComboBox doctors = Ui.Get<ComboBox>(f, "cbJYYS");
+                int count = doctors.Items.Count;
+                doctors.Text = "XYZ";
+                Ui.Call(f, "cbJYYS_TextUpdate");
+                Assert.Empty(doctors.Items);
+                Ui.Call(f, "btnQX_Click");
+                Assert.Equal(count, doctors.Items.Count);
+                Assert.Equal(0, doctors.SelectedIndex);
                 Assert.Equal("4 4800 80 1 孙立,5 6400 80 1 孙立", string.Join(",", Db.Query("SELECT zhbm || ' ' || jjxje || ' ' || zl || ' ' || jffs || ' ' || jyys " +
                     "FROM jjx WHERE tm = 1000000004 ORDER BY zhbm").Rows.Cast<DataRow>().Select(r => r[0])));
                 Assert.Equal("4 0 6000 4800,5 0 8000 6400", string.Join(",", Db.Query("SELECT zhbm || ' ' || ztz || ' ' || jg || ' ' || zhjg " +

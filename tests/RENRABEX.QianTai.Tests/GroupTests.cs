@@ -160,6 +160,10 @@ namespace RENRABEX.QianTai.Tests
                 Ui.Get<ComboBox>(f, "cb3_HYZK").SelectedIndex = 0;
                 Ui.Call(f, "tab3_bc_Click");
                 Assert.Equal("添加成功", ui.Last);
+                // A second 保存 adds nobody (the form shows the selected member again).
+                object members = Db.Scalar("SELECT COUNT(*) FROM ttgzb");
+                Ui.Call(f, "tab3_bc_Click");
+                Assert.Equal(members, Db.Scalar("SELECT COUNT(*) FROM ttgzb"));
                 t_ttgzb added = (t_ttgzb)hy.Rows[2].DataBoundItem;
                 DataRow db = Db.Query("SELECT tm, hyh, xm, nl, htfzbm FROM ttgzb WHERE sfzh = '110101199005051234'").Rows[0];
                 Assert.True(added.tm >= 1000000000);

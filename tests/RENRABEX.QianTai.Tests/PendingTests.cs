@@ -33,6 +33,14 @@ namespace RENRABEX.QianTai.Tests
                 Ui.Enter(f, "tb1_TM_KeyUp");
                 Assert.Equal("杨帆", Ui.Get<TextBox>(f, "tbXM").Text);
                 Assert.Equal(2, Ui.Get<DataGridView>(f, "dataGridView1").Rows.Count);
+                // Another barcode typed over it without Enter was never checked: 1000000001 is registered, not in examination.
+                Db.Execute("UPDATE ttgzb SET tmztz = 1 WHERE tm = 1000000001");
+                Db.Execute("INSERT INTO t_tempdjxm (tm, zhbm) VALUES (1000000001, 1)");
+                tm.Text = "1000000001";
+                Ui.Call(f, "btnQD_Click");
+                Assert.Equal("请输入条码后回车查看需要待查人员！", ui.Last);
+                Assert.Equal(1L, Db.Scalar("SELECT tmztz FROM ttgzb WHERE tm = 1000000001"));
+                tm.Text = "1000000004";
                 Ui.Call(f, "btnQD_Click");
                 Assert.Equal("回收成功！", ui.Last);
                 Assert.Equal("3,4,3,4/6", States());
@@ -48,6 +56,10 @@ namespace RENRABEX.QianTai.Tests
                 Ui.Get<TextBox>(f, "tb2_TM").Text = "1000000004";
                 Ui.Enter(f, "tb2_TM_KeyUp");
                 Assert.Equal(2, Ui.Get<DataGridView>(f, "dataGridView2").Rows.Count);
+                Ui.Get<TextBox>(f, "tb2_TM").Text = "0000000001";
+                Ui.Call(f, "button2_Click");
+                Assert.Equal("请输入条码后回车查看需要体检的人员！", ui.Last);
+                Ui.Get<TextBox>(f, "tb2_TM").Text = "1000000004";
                 Ui.Call(f, "button2_Click");
                 Assert.Equal("体检状态设置成功！", ui.Last);
                 Assert.Equal("3,0,3,0/2", States());

@@ -1,4 +1,5 @@
 using System.Drawing;
+using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using EAS.Services;
@@ -78,6 +79,9 @@ namespace RENRABEX.QianTai.Tests
         {
             using (Ui ui = new Ui())
             {
+                MemoryStream photo = new MemoryStream();
+                new Bitmap(7, 5).Save(photo, System.Drawing.Imaging.ImageFormat.Jpeg);
+                Db.Execute("UPDATE ttgzb SET image = @p0 WHERE tm = 1000000004", photo.ToArray());
                 BasicBusinessForm f = Tab(ui, 4);
                 Scan(f, "tab5_TM", "1000000004", "btnCX5_Click");
                 Assert.Equal("团检", Ui.Get<TextBox>(f, "tab5_LX").Text);
@@ -87,6 +91,12 @@ namespace RENRABEX.QianTai.Tests
                 Assert.Equal("", Ui.Get<TextBox>(f, "tab5_XM").Text);
                 Scan(f, "tab5_TM", "1000000004", "btnCX5_Click");
                 Assert.Equal("杨一帆", Ui.Get<TextBox>(f, "tab5_XM").Text);
+                // 黄磊 has no photo: 确定 saves the placeholder for him, not 杨帆's photo.
+                Assert.Equal(7, Ui.Get<PictureBox>(f, "pic_zp3").Image.Width);
+                Scan(f, "tab5_TM", "1000000002", "btnCX5_Click");
+                Ui.Call(f, "tab5_btnQD_Click");
+                Assert.Equal(Image.FromFile(Path.Combine(Application.StartupPath, "pz.jpg")).Size,
+                    Image.FromStream(new MemoryStream((byte[])Db.Scalar("SELECT image FROM ttgzb WHERE tm = 1000000002"))).Size);
             }
         }
 

@@ -23,6 +23,11 @@ namespace RENRABEX.QianTai.Tests
                 Ui.Enter(f, "tbSFZH_KeyDown");
                 Assert.Equal(PubFunc.GetNlBySfz(NewId).ToString(), Ui.Get<TextBox>(f, "tbAge").Text);
                 Ui.Get<TextBox>(f, "tbFullName").Text = "王强";
+                // 男士基础套餐 at its discounted price, stored in fen: 199.50 yuan is not cut to 199.
+                Db.Execute("UPDATE tc SET yhjg = 19950 WHERE tcbm = 1");
+                Ui.Get<ComboBox>(f, "cbPackage").SelectedValue = 1;
+                Ui.Call(f, "cbTJTC_SelectionChangeCommitted");
+                Assert.Equal("199.5", Ui.Get<TextBox>(f, "tbPackagePrice").Text);
                 Ui.Get<ComboBox>(f, "cbPackage").SelectedValue = 3;
                 Ui.Call(f, "cbTJTC_SelectionChangeCommitted");
                 // 通用套餐 (90 yuan): 内科检查, 心电图, 血常规, 尿常规 (15); move the last row, 尿常规, out, find 肝功能 (60) by its mnemonic and add it.
