@@ -60,7 +60,7 @@ namespace RENRABEX.QianTai
         /// </summary>
         /// <param name="sender"></param>
         /// <param name="e"></param>
-        private void button11_Click(object sender, EventArgs e)
+        private void btnClear4_Click(object sender, EventArgs e)
         {
             Clear4();
         }
@@ -354,7 +354,7 @@ namespace RENRABEX.QianTai
             cbb_hs_hyzk.DataSource = dt_hy;
         }
 
-        private void textBox56_KeyDown(object sender, KeyEventArgs e)
+        private void txt_hs_tm_KeyDown(object sender, KeyEventArgs e)
         {
             if (e.KeyCode == Keys.Enter)
             {
@@ -411,7 +411,7 @@ namespace RENRABEX.QianTai
             }
         }
 
-        private void button16_Click(object sender, EventArgs e)
+        private void btn_hs_qd_Click(object sender, EventArgs e)
         {
             if (dgv_jczt.Rows.Count > 0)
             {
@@ -460,7 +460,7 @@ namespace RENRABEX.QianTai
                 IQianTai qt = ServiceContainer.GetService<IQianTai>();
                 RENRABEX.Data.OperationResult state = qt.gettmstate(txt_cx_tm.Text.Trim());
                 // An undo is only offered for barcodes whose state is 4. The record kept in cx_gzb
-                // is what button14_Click sends back.
+                // is what btn_cx_qd_Click sends back.
                 if (state.State == 4)
                 {
                     cx_gzb = Newtonsoft.Json.JsonConvert.DeserializeObject<RENRABEX.Entities.DTO.dto_gzb>(state.Tag);
@@ -479,7 +479,7 @@ namespace RENRABEX.QianTai
             }
         }
 
-        private void button15_Click(object sender, EventArgs e)
+        private void btn_cx_qx_Click(object sender, EventArgs e)
         {
             txt_cx_tm.Text = txt_cx_xm.Text = txt_cx_nl.Text = txt_cx_bm.Text = "";
             lbl_cx_err.Text="";
@@ -488,7 +488,7 @@ namespace RENRABEX.QianTai
             cx_gzb = null;
         }
 
-        private void button14_Click(object sender, EventArgs e)
+        private void btn_cx_qd_Click(object sender, EventArgs e)
         {
 
             if (cx_gzb == null)
@@ -502,7 +502,7 @@ namespace RENRABEX.QianTai
             {
                 if (MessageBox.Show("当前客户处于待分析状态，你确认回收吗？", "提示", MessageBoxButtons.YesNo, MessageBoxIcon.Asterisk) == DialogResult.No)
                 {
-                    button15_Click(null, null);
+                    btn_cx_qx_Click(null, null);
                     return;
                 }
             }
@@ -511,11 +511,11 @@ namespace RENRABEX.QianTai
             MessageBox.Show(model.Message);
             if (model.State == 1)
             {
-                button15_Click(null, null);
+                btn_cx_qx_Click(null, null);
             }
         }
 
-        private void tbSFZH_KeyDown(object sender, KeyEventArgs e)
+        private void tbIdCardNo_KeyDown(object sender, KeyEventArgs e)
         {
             if (e.KeyCode == Keys.Enter)
             {
@@ -662,7 +662,7 @@ namespace RENRABEX.QianTai
             }
         }
 
-        private void pic_zp_Click(object sender, EventArgs e)
+        private void picPhoto_Click(object sender, EventArgs e)
         {
             // The camera form starts from the current image, and whatever it leaves in img after
             // the modal dialog closes becomes the new picture. The other photo handlers work the
@@ -697,19 +697,19 @@ namespace RENRABEX.QianTai
             pic_pz2.Image = p.img;
         }
 
-        private void tbNL_TextChanged(object sender, EventArgs e)
+        private void tbAge_TextChanged(object sender, EventArgs e)
         {
 
         }
 
-        private void button1_Click(object sender, EventArgs e)
+        private void btnVerifyOrder_Click(object sender, EventArgs e)
         {
             frm_YanZheng fz = new frm_YanZheng();
             fz.Owner = this;
             fz.Show();
         }
 
-        private void cbYWDB_TextUpdate(object sender, EventArgs e)
+        private void cbSalesStaff_TextUpdate(object sender, EventArgs e)
         {
             cbSalesStaff.Items.Clear();
             listNew.Clear();

@@ -32,22 +32,22 @@ namespace RENRABEX.QianTai {
 			cbDept = new System.Windows.Forms.ComboBox();
 			label18 = new System.Windows.Forms.Label();
 			panel2 = new System.Windows.Forms.Panel();
-			lblMeasuredPrice = new System.Windows.Forms.Label();
-			lblMeasuredNo = new System.Windows.Forms.Label();
+			lblOnlineOrderPrice = new System.Windows.Forms.Label();
+			lblOnlineOrderNo = new System.Windows.Forms.Label();
 			label95 = new System.Windows.Forms.Label();
 			label94 = new System.Windows.Forms.Label();
-			button1 = new System.Windows.Forms.Button();
+			btnVerifyOrder = new System.Windows.Forms.Button();
 			tbSSJE = new System.Windows.Forms.TextBox();
 			label17 = new System.Windows.Forms.Label();
 			groupBox5 = new System.Windows.Forms.GroupBox();
-			udAddOnQty = new System.Windows.Forms.NumericUpDown();
+			udAddOnRate = new System.Windows.Forms.NumericUpDown();
 			tbAddOnSubtotal = new System.Windows.Forms.TextBox();
 			label14 = new System.Windows.Forms.Label();
 			label15 = new System.Windows.Forms.Label();
 			tbAddOnPrice = new System.Windows.Forms.TextBox();
 			label16 = new System.Windows.Forms.Label();
 			groupBox4 = new System.Windows.Forms.GroupBox();
-			udPackageQty = new System.Windows.Forms.NumericUpDown();
+			udPackageRate = new System.Windows.Forms.NumericUpDown();
 			tbPackageSubtotal = new System.Windows.Forms.TextBox();
 			label13 = new System.Windows.Forms.Label();
 			label12 = new System.Windows.Forms.Label();
@@ -60,7 +60,7 @@ namespace RENRABEX.QianTai {
 			zhmc1 = new System.Windows.Forms.DataGridViewTextBoxColumn();
 			jg1 = new System.Windows.Forms.DataGridViewTextBoxColumn();
 			zhbm1 = new System.Windows.Forms.DataGridViewTextBoxColumn();
-			cbCSRQ = new System.Windows.Forms.Panel();
+			pnlVisitor = new System.Windows.Forms.Panel();
 			picPhoto = new System.Windows.Forms.PictureBox();
 			btnCX1 = new System.Windows.Forms.Button();
 			tbDoctor = new System.Windows.Forms.TextBox();
@@ -84,7 +84,7 @@ namespace RENRABEX.QianTai {
 			label5 = new System.Windows.Forms.Label();
 			cbExamType = new System.Windows.Forms.ComboBox();
 			label4 = new System.Windows.Forms.Label();
-			cbVipFlag = new System.Windows.Forms.CheckBox();
+			cbSingleItemExam = new System.Windows.Forms.CheckBox();
 			cbSalesStaff = new System.Windows.Forms.ComboBox();
 			label2 = new System.Windows.Forms.Label();
 			label1 = new System.Windows.Forms.Label();
@@ -229,7 +229,7 @@ namespace RENRABEX.QianTai {
 			label52 = new System.Windows.Forms.Label();
 			tbXM4 = new System.Windows.Forms.TextBox();
 			label47 = new System.Windows.Forms.Label();
-			button11 = new System.Windows.Forms.Button();
+			btnClear4 = new System.Windows.Forms.Button();
 			btnQXDJ = new System.Windows.Forms.Button();
 			tbTM4 = new System.Windows.Forms.TextBox();
 			label54 = new System.Windows.Forms.Label();
@@ -274,7 +274,7 @@ namespace RENRABEX.QianTai {
 			Column18 = new System.Windows.Forms.DataGridViewTextBoxColumn();
 			Column19 = new System.Windows.Forms.DataGridViewTextBoxColumn();
 			button17 = new System.Windows.Forms.Button();
-			button16 = new System.Windows.Forms.Button();
+			btn_hs_qd = new System.Windows.Forms.Button();
 			groupBox15 = new System.Windows.Forms.GroupBox();
 			textBox60 = new System.Windows.Forms.TextBox();
 			textBox59 = new System.Windows.Forms.TextBox();
@@ -304,8 +304,8 @@ namespace RENRABEX.QianTai {
 			label79 = new System.Windows.Forms.Label();
 			tabPage7 = new System.Windows.Forms.TabPage();
 			lbl_cx_err = new System.Windows.Forms.Label();
-			button15 = new System.Windows.Forms.Button();
-			button14 = new System.Windows.Forms.Button();
+			btn_cx_qx = new System.Windows.Forms.Button();
+			btn_cx_qd = new System.Windows.Forms.Button();
 			cbb_cx_xb = new System.Windows.Forms.ComboBox();
 			groupBox13 = new System.Windows.Forms.GroupBox();
 			txt_cx_bm = new System.Windows.Forms.TextBox();
@@ -334,12 +334,12 @@ namespace RENRABEX.QianTai {
 			panel3.SuspendLayout();
 			panel2.SuspendLayout();
 			groupBox5.SuspendLayout();
-			((System.ComponentModel.ISupportInitialize)(udAddOnQty)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(udAddOnRate)).BeginInit();
 			groupBox4.SuspendLayout();
-			((System.ComponentModel.ISupportInitialize)(udPackageQty)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(udPackageRate)).BeginInit();
 			groupBox1.SuspendLayout();
 			((System.ComponentModel.ISupportInitialize)(gvPackageItems)).BeginInit();
-			cbCSRQ.SuspendLayout();
+			pnlVisitor.SuspendLayout();
 			((System.ComponentModel.ISupportInitialize)(picPhoto)).BeginInit();
 			tabPage2.SuspendLayout();
 			((System.ComponentModel.ISupportInitialize)(pic_zp1)).BeginInit();
@@ -395,7 +395,7 @@ namespace RENRABEX.QianTai {
 			tabPage1.Controls.Add(gbTJXM);
 			tabPage1.Controls.Add(panel2);
 			tabPage1.Controls.Add(groupBox1);
-			tabPage1.Controls.Add(cbCSRQ);
+			tabPage1.Controls.Add(pnlVisitor);
 			tabPage1.Location = new System.Drawing.Point(4, 25);
 			tabPage1.Margin = new System.Windows.Forms.Padding(4);
 			tabPage1.Name = "tabPage1";
@@ -435,7 +435,7 @@ namespace RENRABEX.QianTai {
 			gvAddOnDetails.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
 			gvAddOnDetails.Size = new System.Drawing.Size(584, 99);
 			gvAddOnDetails.TabIndex = 0;
-			gvAddOnDetails.CellDoubleClick += new System.Windows.Forms.DataGridViewCellEventHandler(gvJXMX_CellDoubleClick);
+			gvAddOnDetails.CellDoubleClick += new System.Windows.Forms.DataGridViewCellEventHandler(gvAddOnDetails_CellDoubleClick);
 			// 
 			// zhmc4
 			// 
@@ -490,7 +490,7 @@ namespace RENRABEX.QianTai {
 			gvAddOnItems.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
 			gvAddOnItems.Size = new System.Drawing.Size(445, 248);
 			gvAddOnItems.TabIndex = 1;
-			gvAddOnItems.CellDoubleClick += new System.Windows.Forms.DataGridViewCellEventHandler(gvJXXM_CellDoubleClick);
+			gvAddOnItems.CellDoubleClick += new System.Windows.Forms.DataGridViewCellEventHandler(gvAddOnItems_CellDoubleClick);
 			// 
 			// zhmc2
 			// 
@@ -556,7 +556,7 @@ namespace RENRABEX.QianTai {
 			gvDeptItems.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
 			gvDeptItems.Size = new System.Drawing.Size(577, 326);
 			gvDeptItems.TabIndex = 0;
-			gvDeptItems.CellDoubleClick += new System.Windows.Forms.DataGridViewCellEventHandler(gvTJXM_CellDoubleClick);
+			gvDeptItems.CellDoubleClick += new System.Windows.Forms.DataGridViewCellEventHandler(gvDeptItems_CellDoubleClick);
 			// 
 			// ksmc3
 			// 
@@ -615,7 +615,7 @@ namespace RENRABEX.QianTai {
 			tbDeptSearch.Name = "tbDeptSearch";
 			tbDeptSearch.Size = new System.Drawing.Size(132, 25);
 			tbDeptSearch.TabIndex = 3;
-			tbDeptSearch.KeyDown += new System.Windows.Forms.KeyEventHandler(tbTJKSZJM_KeyDown);
+			tbDeptSearch.KeyDown += new System.Windows.Forms.KeyEventHandler(tbDeptSearch_KeyDown);
 			// 
 			// label19
 			// 
@@ -636,7 +636,7 @@ namespace RENRABEX.QianTai {
 			cbDept.Name = "cbDept";
 			cbDept.Size = new System.Drawing.Size(160, 23);
 			cbDept.TabIndex = 1;
-			cbDept.SelectedValueChanged += new System.EventHandler(cbTJKS_SelectedValueChanged);
+			cbDept.SelectedValueChanged += new System.EventHandler(cbDept_SelectedValueChanged);
 			// 
 			// label18
 			// 
@@ -650,11 +650,11 @@ namespace RENRABEX.QianTai {
 			// 
 			// panel2
 			// 
-			panel2.Controls.Add(lblMeasuredPrice);
-			panel2.Controls.Add(lblMeasuredNo);
+			panel2.Controls.Add(lblOnlineOrderPrice);
+			panel2.Controls.Add(lblOnlineOrderNo);
 			panel2.Controls.Add(label95);
 			panel2.Controls.Add(label94);
-			panel2.Controls.Add(button1);
+			panel2.Controls.Add(btnVerifyOrder);
 			panel2.Controls.Add(tbSSJE);
 			panel2.Controls.Add(label17);
 			panel2.Controls.Add(groupBox5);
@@ -667,23 +667,23 @@ namespace RENRABEX.QianTai {
 			panel2.Size = new System.Drawing.Size(276, 526);
 			panel2.TabIndex = 2;
 			// 
-			// lblMeasuredPrice
+			// lblOnlineOrderPrice
 			// 
-			lblMeasuredPrice.AutoSize = true;
-			lblMeasuredPrice.Location = new System.Drawing.Point(111, 501);
-			lblMeasuredPrice.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
-			lblMeasuredPrice.Name = "lblMeasuredPrice";
-			lblMeasuredPrice.Size = new System.Drawing.Size(0, 15);
-			lblMeasuredPrice.TabIndex = 34;
+			lblOnlineOrderPrice.AutoSize = true;
+			lblOnlineOrderPrice.Location = new System.Drawing.Point(111, 501);
+			lblOnlineOrderPrice.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
+			lblOnlineOrderPrice.Name = "lblOnlineOrderPrice";
+			lblOnlineOrderPrice.Size = new System.Drawing.Size(0, 15);
+			lblOnlineOrderPrice.TabIndex = 34;
 			// 
-			// lblMeasuredNo
+			// lblOnlineOrderNo
 			// 
-			lblMeasuredNo.AutoSize = true;
-			lblMeasuredNo.Location = new System.Drawing.Point(95, 474);
-			lblMeasuredNo.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
-			lblMeasuredNo.Name = "lblMeasuredNo";
-			lblMeasuredNo.Size = new System.Drawing.Size(0, 15);
-			lblMeasuredNo.TabIndex = 33;
+			lblOnlineOrderNo.AutoSize = true;
+			lblOnlineOrderNo.Location = new System.Drawing.Point(95, 474);
+			lblOnlineOrderNo.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
+			lblOnlineOrderNo.Name = "lblOnlineOrderNo";
+			lblOnlineOrderNo.Size = new System.Drawing.Size(0, 15);
+			lblOnlineOrderNo.TabIndex = 33;
 			// 
 			// label95
 			// 
@@ -705,16 +705,16 @@ namespace RENRABEX.QianTai {
 			label94.TabIndex = 31;
 			label94.Text = "网单号：";
 			// 
-			// button1
+			// btnVerifyOrder
 			// 
-			button1.Location = new System.Drawing.Point(25, 10);
-			button1.Margin = new System.Windows.Forms.Padding(4);
-			button1.Name = "button1";
-			button1.Size = new System.Drawing.Size(140, 29);
-			button1.TabIndex = 30;
-			button1.Text = "网上套餐验证";
-			button1.UseVisualStyleBackColor = true;
-			button1.Click += new System.EventHandler(button1_Click);
+			btnVerifyOrder.Location = new System.Drawing.Point(25, 10);
+			btnVerifyOrder.Margin = new System.Windows.Forms.Padding(4);
+			btnVerifyOrder.Name = "btnVerifyOrder";
+			btnVerifyOrder.Size = new System.Drawing.Size(140, 29);
+			btnVerifyOrder.TabIndex = 30;
+			btnVerifyOrder.Text = "网上套餐验证";
+			btnVerifyOrder.UseVisualStyleBackColor = true;
+			btnVerifyOrder.Click += new System.EventHandler(btnVerifyOrder_Click);
 			// 
 			// tbSSJE
 			// 
@@ -740,7 +740,7 @@ namespace RENRABEX.QianTai {
 			// 
 			// groupBox5
 			// 
-			groupBox5.Controls.Add(udAddOnQty);
+			groupBox5.Controls.Add(udAddOnRate);
 			groupBox5.Controls.Add(tbAddOnSubtotal);
 			groupBox5.Controls.Add(label14);
 			groupBox5.Controls.Add(label15);
@@ -755,15 +755,15 @@ namespace RENRABEX.QianTai {
 			groupBox5.TabStop = false;
 			groupBox5.Text = "体检加项价格";
 			// 
-			// udAddOnQty
+			// udAddOnRate
 			// 
-			udAddOnQty.Location = new System.Drawing.Point(104, 68);
-			udAddOnQty.Margin = new System.Windows.Forms.Padding(4);
-			udAddOnQty.Name = "udAddOnQty";
-			udAddOnQty.Size = new System.Drawing.Size(129, 25);
-			udAddOnQty.TabIndex = 7;
-			udAddOnQty.Value = new decimal(new int[] { 100, 0, 0, 0 });
-			udAddOnQty.ValueChanged += new System.EventHandler(udJXZL_ValueChanged);
+			udAddOnRate.Location = new System.Drawing.Point(104, 68);
+			udAddOnRate.Margin = new System.Windows.Forms.Padding(4);
+			udAddOnRate.Name = "udAddOnRate";
+			udAddOnRate.Size = new System.Drawing.Size(129, 25);
+			udAddOnRate.TabIndex = 7;
+			udAddOnRate.Value = new decimal(new int[] { 100, 0, 0, 0 });
+			udAddOnRate.ValueChanged += new System.EventHandler(udAddOnRate_ValueChanged);
 			// 
 			// tbAddOnSubtotal
 			// 
@@ -817,7 +817,7 @@ namespace RENRABEX.QianTai {
 			// 
 			// groupBox4
 			// 
-			groupBox4.Controls.Add(udPackageQty);
+			groupBox4.Controls.Add(udPackageRate);
 			groupBox4.Controls.Add(tbPackageSubtotal);
 			groupBox4.Controls.Add(label13);
 			groupBox4.Controls.Add(label12);
@@ -832,15 +832,15 @@ namespace RENRABEX.QianTai {
 			groupBox4.TabStop = false;
 			groupBox4.Text = "体检套餐价格";
 			// 
-			// udPackageQty
+			// udPackageRate
 			// 
-			udPackageQty.Location = new System.Drawing.Point(104, 68);
-			udPackageQty.Margin = new System.Windows.Forms.Padding(4);
-			udPackageQty.Name = "udPackageQty";
-			udPackageQty.Size = new System.Drawing.Size(129, 25);
-			udPackageQty.TabIndex = 6;
-			udPackageQty.Value = new decimal(new int[] { 100, 0, 0, 0 });
-			udPackageQty.ValueChanged += new System.EventHandler(udTCZL_ValueChanged);
+			udPackageRate.Location = new System.Drawing.Point(104, 68);
+			udPackageRate.Margin = new System.Windows.Forms.Padding(4);
+			udPackageRate.Name = "udPackageRate";
+			udPackageRate.Size = new System.Drawing.Size(129, 25);
+			udPackageRate.TabIndex = 6;
+			udPackageRate.Value = new decimal(new int[] { 100, 0, 0, 0 });
+			udPackageRate.ValueChanged += new System.EventHandler(udPackageRate_ValueChanged);
 			// 
 			// tbPackageSubtotal
 			// 
@@ -943,7 +943,7 @@ namespace RENRABEX.QianTai {
 			gvPackageItems.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
 			gvPackageItems.Size = new System.Drawing.Size(453, 211);
 			gvPackageItems.TabIndex = 0;
-			gvPackageItems.CellDoubleClick += new System.Windows.Forms.DataGridViewCellEventHandler(gvTCXM_CellDoubleClick);
+			gvPackageItems.CellDoubleClick += new System.Windows.Forms.DataGridViewCellEventHandler(gvPackageItems_CellDoubleClick);
 			// 
 			// zhmc1
 			// 
@@ -969,42 +969,42 @@ namespace RENRABEX.QianTai {
 			zhbm1.ReadOnly = true;
 			zhbm1.Visible = false;
 			// 
-			// cbCSRQ
+			// pnlVisitor
 			// 
-			cbCSRQ.Controls.Add(cbVIP);
-			cbCSRQ.Controls.Add(picPhoto);
-			cbCSRQ.Controls.Add(btnCX1);
-			cbCSRQ.Controls.Add(tbDoctor);
-			cbCSRQ.Controls.Add(label3);
-			cbCSRQ.Controls.Add(label84);
-			cbCSRQ.Controls.Add(tbMemberNo);
-			cbCSRQ.Controls.Add(dtpBirthDate);
-			cbCSRQ.Controls.Add(tbAddress);
-			cbCSRQ.Controls.Add(cbPackage);
-			cbCSRQ.Controls.Add(label10);
-			cbCSRQ.Controls.Add(label9);
-			cbCSRQ.Controls.Add(label7);
-			cbCSRQ.Controls.Add(tbFullName);
-			cbCSRQ.Controls.Add(tbPhone);
-			cbCSRQ.Controls.Add(label8);
-			cbCSRQ.Controls.Add(cbMaritalStatus);
-			cbCSRQ.Controls.Add(tbAge);
-			cbCSRQ.Controls.Add(cbGender);
-			cbCSRQ.Controls.Add(label6);
-			cbCSRQ.Controls.Add(tbIdCardNo);
-			cbCSRQ.Controls.Add(label5);
-			cbCSRQ.Controls.Add(cbExamType);
-			cbCSRQ.Controls.Add(label4);
-			cbCSRQ.Controls.Add(cbVipFlag);
-			cbCSRQ.Controls.Add(cbSalesStaff);
-			cbCSRQ.Controls.Add(label2);
-			cbCSRQ.Controls.Add(label1);
-			cbCSRQ.Dock = System.Windows.Forms.DockStyle.Top;
-			cbCSRQ.Location = new System.Drawing.Point(4, 4);
-			cbCSRQ.Margin = new System.Windows.Forms.Padding(4);
-			cbCSRQ.Name = "cbCSRQ";
-			cbCSRQ.Size = new System.Drawing.Size(1429, 125);
-			cbCSRQ.TabIndex = 0;
+			pnlVisitor.Controls.Add(cbVIP);
+			pnlVisitor.Controls.Add(picPhoto);
+			pnlVisitor.Controls.Add(btnCX1);
+			pnlVisitor.Controls.Add(tbDoctor);
+			pnlVisitor.Controls.Add(label3);
+			pnlVisitor.Controls.Add(label84);
+			pnlVisitor.Controls.Add(tbMemberNo);
+			pnlVisitor.Controls.Add(dtpBirthDate);
+			pnlVisitor.Controls.Add(tbAddress);
+			pnlVisitor.Controls.Add(cbPackage);
+			pnlVisitor.Controls.Add(label10);
+			pnlVisitor.Controls.Add(label9);
+			pnlVisitor.Controls.Add(label7);
+			pnlVisitor.Controls.Add(tbFullName);
+			pnlVisitor.Controls.Add(tbPhone);
+			pnlVisitor.Controls.Add(label8);
+			pnlVisitor.Controls.Add(cbMaritalStatus);
+			pnlVisitor.Controls.Add(tbAge);
+			pnlVisitor.Controls.Add(cbGender);
+			pnlVisitor.Controls.Add(label6);
+			pnlVisitor.Controls.Add(tbIdCardNo);
+			pnlVisitor.Controls.Add(label5);
+			pnlVisitor.Controls.Add(cbExamType);
+			pnlVisitor.Controls.Add(label4);
+			pnlVisitor.Controls.Add(cbSingleItemExam);
+			pnlVisitor.Controls.Add(cbSalesStaff);
+			pnlVisitor.Controls.Add(label2);
+			pnlVisitor.Controls.Add(label1);
+			pnlVisitor.Dock = System.Windows.Forms.DockStyle.Top;
+			pnlVisitor.Location = new System.Drawing.Point(4, 4);
+			pnlVisitor.Margin = new System.Windows.Forms.Padding(4);
+			pnlVisitor.Name = "pnlVisitor";
+			pnlVisitor.Size = new System.Drawing.Size(1429, 125);
+			pnlVisitor.TabIndex = 0;
 			// 
 			// picPhoto
 			// 
@@ -1015,7 +1015,7 @@ namespace RENRABEX.QianTai {
 			picPhoto.SizeMode = System.Windows.Forms.PictureBoxSizeMode.Zoom;
 			picPhoto.TabIndex = 35;
 			picPhoto.TabStop = false;
-			picPhoto.Click += new System.EventHandler(pic_zp_Click);
+			picPhoto.Click += new System.EventHandler(picPhoto_Click);
 			// 
 			// btnCX1
 			// 
@@ -1092,7 +1092,7 @@ namespace RENRABEX.QianTai {
 			cbPackage.Name = "cbPackage";
 			cbPackage.Size = new System.Drawing.Size(172, 23);
 			cbPackage.TabIndex = 26;
-			cbPackage.SelectionChangeCommitted += new System.EventHandler(cbTJTC_SelectionChangeCommitted);
+			cbPackage.SelectionChangeCommitted += new System.EventHandler(cbPackage_SelectionChangeCommitted);
 			// 
 			// label10
 			// 
@@ -1164,7 +1164,7 @@ namespace RENRABEX.QianTai {
 			cbMaritalStatus.Name = "cbMaritalStatus";
 			cbMaritalStatus.Size = new System.Drawing.Size(79, 23);
 			cbMaritalStatus.TabIndex = 21;
-			cbMaritalStatus.SelectionChangeCommitted += new System.EventHandler(cbHYZK_SelectionChangeCommitted);
+			cbMaritalStatus.SelectionChangeCommitted += new System.EventHandler(cbMaritalStatus_SelectionChangeCommitted);
 			// 
 			// tbAge
 			// 
@@ -1176,7 +1176,7 @@ namespace RENRABEX.QianTai {
 			tbAge.TabIndex = 18;
 			tbAge.Text = "0";
 			tbAge.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
-			tbAge.TextChanged += new System.EventHandler(tbNL_TextChanged);
+			tbAge.TextChanged += new System.EventHandler(tbAge_TextChanged);
 			// 
 			// cbGender
 			// 
@@ -1188,7 +1188,7 @@ namespace RENRABEX.QianTai {
 			cbGender.Name = "cbGender";
 			cbGender.Size = new System.Drawing.Size(69, 23);
 			cbGender.TabIndex = 19;
-			cbGender.SelectionChangeCommitted += new System.EventHandler(cbXB_SelectionChangeCommitted);
+			cbGender.SelectionChangeCommitted += new System.EventHandler(cbGender_SelectionChangeCommitted);
 			// 
 			// label6
 			// 
@@ -1209,7 +1209,7 @@ namespace RENRABEX.QianTai {
 			tbIdCardNo.Name = "tbIdCardNo";
 			tbIdCardNo.Size = new System.Drawing.Size(173, 25);
 			tbIdCardNo.TabIndex = 14;
-			tbIdCardNo.KeyDown += new System.Windows.Forms.KeyEventHandler(tbSFZH_KeyDown);
+			tbIdCardNo.KeyDown += new System.Windows.Forms.KeyEventHandler(tbIdCardNo_KeyDown);
 			// 
 			// label5
 			// 
@@ -1243,17 +1243,17 @@ namespace RENRABEX.QianTai {
 			label4.TabIndex = 10;
 			label4.Text = "体检类别：";
 			// 
-			// cbVipFlag
+			// cbSingleItemExam
 			// 
-			cbVipFlag.AutoSize = true;
-			cbVipFlag.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
-			cbVipFlag.Location = new System.Drawing.Point(932, 16);
-			cbVipFlag.Margin = new System.Windows.Forms.Padding(4);
-			cbVipFlag.Name = "cbVipFlag";
-			cbVipFlag.Size = new System.Drawing.Size(93, 19);
-			cbVipFlag.TabIndex = 9;
-			cbVipFlag.Text = "单项体检";
-			cbVipFlag.UseVisualStyleBackColor = true;
+			cbSingleItemExam.AutoSize = true;
+			cbSingleItemExam.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+			cbSingleItemExam.Location = new System.Drawing.Point(932, 16);
+			cbSingleItemExam.Margin = new System.Windows.Forms.Padding(4);
+			cbSingleItemExam.Name = "cbSingleItemExam";
+			cbSingleItemExam.Size = new System.Drawing.Size(93, 19);
+			cbSingleItemExam.TabIndex = 9;
+			cbSingleItemExam.Text = "单项体检";
+			cbSingleItemExam.UseVisualStyleBackColor = true;
 			// 
 			// cbSalesStaff
 			// 
@@ -1265,7 +1265,7 @@ namespace RENRABEX.QianTai {
 			cbSalesStaff.Size = new System.Drawing.Size(173, 23);
 			cbSalesStaff.TabIndex = 6;
 			cbSalesStaff.ValueMember = "bm";
-			cbSalesStaff.TextUpdate += new System.EventHandler(cbYWDB_TextUpdate);
+			cbSalesStaff.TextUpdate += new System.EventHandler(cbSalesStaff_TextUpdate);
 			// 
 			// label2
 			// 
@@ -1686,7 +1686,7 @@ namespace RENRABEX.QianTai {
 			tbBarcode.Size = new System.Drawing.Size(277, 25);
 			tbBarcode.TabIndex = 1;
 			tbBarcode.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
-			tbBarcode.KeyDown += new System.Windows.Forms.KeyEventHandler(tbTM2_KeyDown);
+			tbBarcode.KeyDown += new System.Windows.Forms.KeyEventHandler(tbBarcode_KeyDown);
 			// 
 			// label20
 			// 
@@ -2593,7 +2593,7 @@ namespace RENRABEX.QianTai {
 			// tabPage4
 			// 
 			tabPage4.Controls.Add(panel1);
-			tabPage4.Controls.Add(button11);
+			tabPage4.Controls.Add(btnClear4);
 			tabPage4.Controls.Add(btnQXDJ);
 			tabPage4.Controls.Add(tbTM4);
 			tabPage4.Controls.Add(label54);
@@ -2781,17 +2781,17 @@ namespace RENRABEX.QianTai {
 			label47.TabIndex = 0;
 			label47.Text = "姓名：";
 			// 
-			// button11
+			// btnClear4
 			// 
-			button11.FlatStyle = System.Windows.Forms.FlatStyle.Popup;
-			button11.Location = new System.Drawing.Point(508, 45);
-			button11.Margin = new System.Windows.Forms.Padding(4);
-			button11.Name = "button11";
-			button11.Size = new System.Drawing.Size(100, 29);
-			button11.TabIndex = 3;
-			button11.Text = "重  置";
-			button11.UseVisualStyleBackColor = true;
-			button11.Click += new System.EventHandler(button11_Click);
+			btnClear4.FlatStyle = System.Windows.Forms.FlatStyle.Popup;
+			btnClear4.Location = new System.Drawing.Point(508, 45);
+			btnClear4.Margin = new System.Windows.Forms.Padding(4);
+			btnClear4.Name = "btnClear4";
+			btnClear4.Size = new System.Drawing.Size(100, 29);
+			btnClear4.TabIndex = 3;
+			btnClear4.Text = "重  置";
+			btnClear4.UseVisualStyleBackColor = true;
+			btnClear4.Click += new System.EventHandler(btnClear4_Click);
 			// 
 			// btnQXDJ
 			// 
@@ -3207,7 +3207,7 @@ namespace RENRABEX.QianTai {
 			tabPage6.Controls.Add(lbl_err);
 			tabPage6.Controls.Add(dgv_jczt);
 			tabPage6.Controls.Add(button17);
-			tabPage6.Controls.Add(button16);
+			tabPage6.Controls.Add(btn_hs_qd);
 			tabPage6.Controls.Add(groupBox15);
 			tabPage6.Controls.Add(cbb_hs_xb);
 			tabPage6.Controls.Add(groupBox14);
@@ -3273,16 +3273,16 @@ namespace RENRABEX.QianTai {
 			button17.Text = "取  消";
 			button17.UseVisualStyleBackColor = true;
 			// 
-			// button16
+			// btn_hs_qd
 			// 
-			button16.Location = new System.Drawing.Point(121, 471);
-			button16.Margin = new System.Windows.Forms.Padding(4);
-			button16.Name = "button16";
-			button16.Size = new System.Drawing.Size(100, 29);
-			button16.TabIndex = 18;
-			button16.Text = "确  定";
-			button16.UseVisualStyleBackColor = true;
-			button16.Click += new System.EventHandler(button16_Click);
+			btn_hs_qd.Location = new System.Drawing.Point(121, 471);
+			btn_hs_qd.Margin = new System.Windows.Forms.Padding(4);
+			btn_hs_qd.Name = "btn_hs_qd";
+			btn_hs_qd.Size = new System.Drawing.Size(100, 29);
+			btn_hs_qd.TabIndex = 18;
+			btn_hs_qd.Text = "确  定";
+			btn_hs_qd.UseVisualStyleBackColor = true;
+			btn_hs_qd.Click += new System.EventHandler(btn_hs_qd_Click);
 			// 
 			// groupBox15
 			// 
@@ -3553,7 +3553,7 @@ namespace RENRABEX.QianTai {
 			txt_hs_tm.Name = "txt_hs_tm";
 			txt_hs_tm.Size = new System.Drawing.Size(272, 25);
 			txt_hs_tm.TabIndex = 14;
-			txt_hs_tm.KeyDown += new System.Windows.Forms.KeyEventHandler(textBox56_KeyDown);
+			txt_hs_tm.KeyDown += new System.Windows.Forms.KeyEventHandler(txt_hs_tm_KeyDown);
 			// 
 			// label79
 			// 
@@ -3568,8 +3568,8 @@ namespace RENRABEX.QianTai {
 			// tabPage7
 			// 
 			tabPage7.Controls.Add(lbl_cx_err);
-			tabPage7.Controls.Add(button15);
-			tabPage7.Controls.Add(button14);
+			tabPage7.Controls.Add(btn_cx_qx);
+			tabPage7.Controls.Add(btn_cx_qd);
 			tabPage7.Controls.Add(cbb_cx_xb);
 			tabPage7.Controls.Add(groupBox13);
 			tabPage7.Controls.Add(txt_cx_tm);
@@ -3593,27 +3593,27 @@ namespace RENRABEX.QianTai {
 			lbl_cx_err.Size = new System.Drawing.Size(0, 20);
 			lbl_cx_err.TabIndex = 13;
 			// 
-			// button15
+			// btn_cx_qx
 			// 
-			button15.Location = new System.Drawing.Point(497, 206);
-			button15.Margin = new System.Windows.Forms.Padding(4);
-			button15.Name = "button15";
-			button15.Size = new System.Drawing.Size(100, 29);
-			button15.TabIndex = 12;
-			button15.Text = "取  消";
-			button15.UseVisualStyleBackColor = true;
-			button15.Click += new System.EventHandler(button15_Click);
+			btn_cx_qx.Location = new System.Drawing.Point(497, 206);
+			btn_cx_qx.Margin = new System.Windows.Forms.Padding(4);
+			btn_cx_qx.Name = "btn_cx_qx";
+			btn_cx_qx.Size = new System.Drawing.Size(100, 29);
+			btn_cx_qx.TabIndex = 12;
+			btn_cx_qx.Text = "取  消";
+			btn_cx_qx.UseVisualStyleBackColor = true;
+			btn_cx_qx.Click += new System.EventHandler(btn_cx_qx_Click);
 			// 
-			// button14
+			// btn_cx_qd
 			// 
-			button14.Location = new System.Drawing.Point(497, 126);
-			button14.Margin = new System.Windows.Forms.Padding(4);
-			button14.Name = "button14";
-			button14.Size = new System.Drawing.Size(100, 29);
-			button14.TabIndex = 11;
-			button14.Text = "确  定";
-			button14.UseVisualStyleBackColor = true;
-			button14.Click += new System.EventHandler(button14_Click);
+			btn_cx_qd.Location = new System.Drawing.Point(497, 126);
+			btn_cx_qd.Margin = new System.Windows.Forms.Padding(4);
+			btn_cx_qd.Name = "btn_cx_qd";
+			btn_cx_qd.Size = new System.Drawing.Size(100, 29);
+			btn_cx_qd.TabIndex = 11;
+			btn_cx_qd.Text = "确  定";
+			btn_cx_qd.UseVisualStyleBackColor = true;
+			btn_cx_qd.Click += new System.EventHandler(btn_cx_qd_Click);
 			// 
 			// cbb_cx_xb
 			// 
@@ -3790,7 +3790,7 @@ namespace RENRABEX.QianTai {
 			Margin = new System.Windows.Forms.Padding(4);
 			Name = "BasicBusinessForm";
 			Text = "前台基本业务";
-			Load += new System.EventHandler(frmJiBenYeWu_Load);
+			Load += new System.EventHandler(BasicBusinessForm_Load);
 			tabControl1.ResumeLayout(false);
 			tabPage1.ResumeLayout(false);
 			groupBox6.ResumeLayout(false);
@@ -3806,14 +3806,14 @@ namespace RENRABEX.QianTai {
 			panel2.PerformLayout();
 			groupBox5.ResumeLayout(false);
 			groupBox5.PerformLayout();
-			((System.ComponentModel.ISupportInitialize)(udAddOnQty)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(udAddOnRate)).EndInit();
 			groupBox4.ResumeLayout(false);
 			groupBox4.PerformLayout();
-			((System.ComponentModel.ISupportInitialize)(udPackageQty)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(udPackageRate)).EndInit();
 			groupBox1.ResumeLayout(false);
 			((System.ComponentModel.ISupportInitialize)(gvPackageItems)).EndInit();
-			cbCSRQ.ResumeLayout(false);
-			cbCSRQ.PerformLayout();
+			pnlVisitor.ResumeLayout(false);
+			pnlVisitor.PerformLayout();
 			((System.ComponentModel.ISupportInitialize)(picPhoto)).EndInit();
 			tabPage2.ResumeLayout(false);
 			((System.ComponentModel.ISupportInitialize)(pic_zp1)).EndInit();

@@ -45,11 +45,11 @@ namespace RENRABEX.QianTai
             tjzj = (int)tjzje;
 
             string sTCJG = "";
-            // A non-empty measured number means a price was set elsewhere; that price replaces the
+            // A verified online order (网上套餐验证) sets the order number; its price replaces the
             // computed package subtotal for this visit.
-            if (lblMeasuredNo.Text != "")
+            if (lblOnlineOrderNo.Text != "")
             {
-                sTCJG = lblMeasuredPrice.Text;
+                sTCJG = lblOnlineOrderPrice.Text;
             }
             else
             {
@@ -60,9 +60,9 @@ namespace RENRABEX.QianTai
             double.TryParse(sTCJG, out v4);
             tczje = (int)v4;
 
-            short tczl = (short)udPackageQty.Value;
-            short jjxzl = (short)udAddOnQty.Value;
-            short dxtj = (short)(cbVipFlag.Checked ? 1 : 0);
+            short tczl = (short)udPackageRate.Value;
+            short jjxzl = (short)udAddOnRate.Value;
+            short dxtj = (short)(cbSingleItemExam.Checked ? 1 : 0);
 
             short khlx = (short)(cbVIP.Checked ? 1 : 2);
 
@@ -196,7 +196,7 @@ namespace RENRABEX.QianTai
             tjxx.doctor = tbDoctor.Text.Trim();
             tjxx.fddm = institutionCode;
             tjxx.dyrq = new DateTime(1900, 1, 1);
-            tjxx.sj = lblMeasuredNo.Text;
+            tjxx.sj = lblOnlineOrderNo.Text;
            
             MemoryStream ms = new MemoryStream();
             // The photo box must always hold an image; after a successful registration it is
@@ -224,8 +224,8 @@ namespace RENRABEX.QianTai
                     jjxb.jjx = 0;
                     jjxb.ysfbz = 0;
                     jjxb.zl = jjxzl;
-                    // Each checked extra row is charged its unit price times the extra quantity,
-                    // divided by 100 in integer arithmetic; a price of 12345 with a quantity of 2
+                    // Each checked extra row is charged its unit price times the add-on rate,
+                    // divided by 100 in integer arithmetic; a price of 12345 at a rate of 2
                     // gives 246, with the remainder dropped.
                     jjxb.jjxje = list[i].jg * jjxzl / 100;
                     jjxb.jglx = 1;
@@ -250,7 +250,7 @@ namespace RENRABEX.QianTai
                     jjxb.ysfbz = 0;
                     jjxb.zl = tczl;
                     // Items moved out of the package into the detail grid keep their raw price and
-                    // carry the package quantity, not the extra quantity, so they are valued
+                    // carry the package rate, not the add-on rate, so they are valued
                     // differently from the checked extras above.
                     jjxb.jjxje = lstJXMX[i].jg;
                     jjxb.jglx = 0;
@@ -265,9 +265,9 @@ namespace RENRABEX.QianTai
             OperationResult result = bllqt.GRDJ(hyb, tjxx, jjxblist, yh);
             if (result.State == OperationState.Success)
             {
-                // Clearing the measured number and price makes the next visit fall back to the
+                // Clearing the online order's number and price makes the next visit fall back to the
                 // computed package subtotal.
-                lblMeasuredNo.Text = lblMeasuredPrice.Text = "";
+                lblOnlineOrderNo.Text = lblOnlineOrderPrice.Text = "";
                 MessageBox.Show("登记成功");
 
                 picPhoto.Image = Image.FromFile(System.IO.Path.Combine(Application.StartupPath, "pz.jpg"));
@@ -294,7 +294,7 @@ namespace RENRABEX.QianTai
                     double yhjgd = 0;
                     double.TryParse((tc.yhjg / 100.0).ToString(), out yhjgd);
                     tbPackagePrice.Text = yhjgd.ToString();
-                    double zl = (double)udPackageQty.Value;
+                    double zl = (double)udPackageRate.Value;
                     // The discounted price is stored in fen and shown in yuan; the rate box is in
                     // percent, so 19950 at a rate of 100 shows 199.5 as the price and 200 rounded.
                     double zhje = yhjgd * zl / 100;
@@ -329,7 +329,7 @@ namespace RENRABEX.QianTai
                     }
 
                     tbPackagePrice.Text = yhjg.ToString();
-                    double zl = (double)udPackageQty.Value;
+                    double zl = (double)udPackageRate.Value;
                     double zhje = yhjg * zl / 100;
                     double zhjeTemp = Math.Round(zhje, 0);
                     tbPackageSubtotal.Text = zhjeTemp.ToString();
@@ -360,7 +360,7 @@ namespace RENRABEX.QianTai
             }
 
             tbAddOnPrice.Text = jxjg.ToString();
-            double zl = (double)udAddOnQty.Value;
+            double zl = (double)udAddOnRate.Value;
             double zhje = jxjg * zl / 100;
             double zhjeTemp = Math.Round(zhje, 0);
             tbAddOnSubtotal.Text = zhjeTemp.ToString();
@@ -375,7 +375,7 @@ namespace RENRABEX.QianTai
 
         #endregion
 
-        private void cbXB_SelectionChangeCommitted(object sender, EventArgs e)
+        private void cbGender_SelectionChangeCommitted(object sender, EventArgs e)
         {
             int index = cbGender.SelectedIndex;
             short dm = (short)index;
@@ -402,7 +402,7 @@ namespace RENRABEX.QianTai
 
             cbPackage.Focus();
         }
-        private void cbHYZK_SelectionChangeCommitted(object sender, EventArgs e)
+        private void cbMaritalStatus_SelectionChangeCommitted(object sender, EventArgs e)
         {
             int   index = cbMaritalStatus.SelectedIndex;
             short dm = (short)index;
@@ -427,9 +427,9 @@ namespace RENRABEX.QianTai
             cbPackage.Focus();
         }
 
-        private void udTCZL_ValueChanged(object sender, EventArgs e)
+        private void udPackageRate_ValueChanged(object sender, EventArgs e)
         {
-            double zl = (double)udPackageQty.Value;
+            double zl = (double)udPackageRate.Value;
             double tcjg = 0;
             double.TryParse(tbPackagePrice.Text, out tcjg);
             double zhje = tcjg * zl / 100;
@@ -445,9 +445,9 @@ namespace RENRABEX.QianTai
             tbSSJE.Text = totals.ToString();
         }
 
-        private void udJXZL_ValueChanged(object sender, EventArgs e)
+        private void udAddOnRate_ValueChanged(object sender, EventArgs e)
         {
-            double zl = (double)udAddOnQty.Value;
+            double zl = (double)udAddOnRate.Value;
             double jxjg = 0;
             double.TryParse(tbAddOnPrice.Text, out jxjg);
             double zhje = jxjg * zl / 100;
@@ -468,7 +468,7 @@ namespace RENRABEX.QianTai
             gvPackageItems.DataSource = list;
         }
 
-        private void cbTJKS_SelectedValueChanged(object sender, EventArgs e)
+        private void cbDept_SelectedValueChanged(object sender, EventArgs e)
         {
             string ks = cbDept.SelectedItem == null ? "" : cbDept.SelectedItem.ToString();
             if (string.IsNullOrEmpty(ks))
@@ -485,7 +485,7 @@ namespace RENRABEX.QianTai
             }
         }
 
-        private void gvTCXM_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
+        private void gvPackageItems_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
         {
             if (e.RowIndex < 0) { return; }
             CheckItemEntity ks = gvPackageItems.Rows[e.RowIndex].DataBoundItem as CheckItemEntity;
@@ -508,7 +508,7 @@ namespace RENRABEX.QianTai
             GetTCJG();
         }
 
-        private void gvJXMX_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
+        private void gvAddOnDetails_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
         {
             if (e.RowIndex == -1)
             {
@@ -539,7 +539,7 @@ namespace RENRABEX.QianTai
             Clear_tab1();
         }
 
-        private void cbTJTC_SelectionChangeCommitted(object sender, EventArgs e)
+        private void cbPackage_SelectionChangeCommitted(object sender, EventArgs e)
         {
             // While the combo box is still being bound its text can read as the row-view type
             // name, and that selection is ignored.
@@ -564,7 +564,7 @@ namespace RENRABEX.QianTai
             btnDJ.Focus();
         }
 
-        private void gvJXXM_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
+        private void gvAddOnItems_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
         {
             if (e.RowIndex == -1)
             {
@@ -599,7 +599,7 @@ namespace RENRABEX.QianTai
             GetAddOnTotal();
         }
 
-        private void tbTJKSZJM_KeyDown(object sender, KeyEventArgs e)
+        private void tbDeptSearch_KeyDown(object sender, KeyEventArgs e)
         {
             if (e.KeyCode == Keys.Enter)
             {
@@ -611,7 +611,7 @@ namespace RENRABEX.QianTai
             }
         }
 
-        private void gvTJXM_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
+        private void gvDeptItems_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
         {
             if (e.RowIndex == -1)
             {
@@ -774,7 +774,7 @@ namespace RENRABEX.QianTai
 
         #region 第二Tab
 
-        private void tbTM2_KeyDown(object sender, KeyEventArgs e)
+        private void tbBarcode_KeyDown(object sender, KeyEventArgs e)
         {
             if (e.KeyCode == Keys.Enter)
             {

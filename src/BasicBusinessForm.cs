@@ -39,13 +39,13 @@ namespace RENRABEX.QianTai
         TabPage tabPage5;
         TabPage tabPage6;
         TabPage tabPage7;
-        Panel cbCSRQ;
+        Panel pnlVisitor;
         Panel panel2;
         GroupBox groupBox1;
         GroupBox gbTJXM;
         ComboBox cbExamType;
         Label label4;
-        CheckBox cbVipFlag;
+        CheckBox cbSingleItemExam;
         ComboBox cbSalesStaff;
         Label label2;
         Label label1;
@@ -177,7 +177,7 @@ namespace RENRABEX.QianTai
         Label label54;
         TextBox tbTM4;
         Button btnQXDJ;
-        Button button11;
+        Button btnClear4;
         TextBox tab5_TM;
         Label label55;
         GroupBox groupBox12;
@@ -218,8 +218,8 @@ namespace RENRABEX.QianTai
         Label label71;
         TextBox txt_cx_bm;
         Label label72;
-        Button button15;
-        Button button14;
+        Button btn_cx_qx;
+        Button btn_cx_qd;
         ComboBox cbb_hs_xb;
         GroupBox groupBox14;
         TextBox txt_hs_bm;
@@ -248,7 +248,7 @@ namespace RENRABEX.QianTai
         TextBox textBox60;
         TextBox textBox59;
         Button button17;
-        Button button16;
+        Button btn_hs_qd;
         DataGridView dgv_jczt;
         Label lbl_err;
         Button btnDJ2;
@@ -267,8 +267,8 @@ namespace RENRABEX.QianTai
         DataGridViewTextBoxColumn jg3;
         DataGridViewTextBoxColumn mzjg3;
         DataGridViewTextBoxColumn zhbm3;
-        NumericUpDown udPackageQty;
-        NumericUpDown udAddOnQty;
+        NumericUpDown udPackageRate;
+        NumericUpDown udAddOnRate;
         Label lbl_cx_err;
         DataGridViewTextBoxColumn zhmc2;
         DataGridViewTextBoxColumn jg2;
@@ -341,11 +341,11 @@ namespace RENRABEX.QianTai
         PictureBox pic_zp1;
         PictureBox pic_zp3;
         PictureBox pic_pz2;
-        Button button1;
+        Button btnVerifyOrder;
         Label label95;
         Label label94;
-        public Label lblMeasuredPrice;
-        public Label lblMeasuredNo;
+        public Label lblOnlineOrderPrice;
+        public Label lblOnlineOrderNo;
         CheckBox cbVIP;
 
         string tab3_op = "";
@@ -396,7 +396,7 @@ namespace RENRABEX.QianTai
         /// Init must run first, because Load_tab1 uses institutionCode and allDtoItems, which Init
         /// sets.
         /// </summary>
-        private void frmJiBenYeWu_Load(object sender, EventArgs e)
+        private void BasicBusinessForm_Load(object sender, EventArgs e)
         {
             Init();
             iniths();

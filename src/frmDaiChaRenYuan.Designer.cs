@@ -109,7 +109,7 @@ namespace RENRABEX.QianTai
             this.vztzDataGridViewTextBoxColumn1 = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.checkedDataGridViewCheckBoxColumn1 = new System.Windows.Forms.DataGridViewCheckBoxColumn();
             this.ttempdjxmBindingSource1 = new System.Windows.Forms.BindingSource(this.components);
-            this.button2 = new System.Windows.Forms.Button();
+            this.btnDJ = new System.Windows.Forms.Button();
             this.groupBox2 = new System.Windows.Forms.GroupBox();
             this.tbtjrq = new System.Windows.Forms.TextBox();
             this.label15 = new System.Windows.Forms.Label();
@@ -156,7 +156,7 @@ namespace RENRABEX.QianTai
             this.jxgzfbjDataGridViewTextBoxColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.dtogzbBindingSource = new System.Windows.Forms.BindingSource(this.components);
             this.panel2 = new System.Windows.Forms.Panel();
-            this.rb3_ZJF = new System.Windows.Forms.TextBox();
+            this.tb3_ZJF = new System.Windows.Forms.TextBox();
             this.label16 = new System.Windows.Forms.Label();
             this.tabcontrol1.SuspendLayout();
             this.tabPage1.SuspendLayout();
@@ -649,7 +649,7 @@ namespace RENRABEX.QianTai
             // tabPage2
             // 
             this.tabPage2.Controls.Add(this.dataGridView2);
-            this.tabPage2.Controls.Add(this.button2);
+            this.tabPage2.Controls.Add(this.btnDJ);
             this.tabPage2.Controls.Add(this.groupBox2);
             this.tabPage2.Controls.Add(this.tb2_TM);
             this.tabPage2.Controls.Add(this.label14);
@@ -932,15 +932,15 @@ namespace RENRABEX.QianTai
             // 
             this.ttempdjxmBindingSource1.DataSource = typeof(RENRABEX.Entities.t_tempdjxm);
             // 
-            // button2
+            // btnDJ
             // 
-            this.button2.Location = new System.Drawing.Point(108, 229);
-            this.button2.Name = "button2";
-            this.button2.Size = new System.Drawing.Size(75, 23);
-            this.button2.TabIndex = 9;
-            this.button2.Text = "登  记";
-            this.button2.UseVisualStyleBackColor = true;
-            this.button2.Click += new System.EventHandler(this.button2_Click);
+            this.btnDJ.Location = new System.Drawing.Point(108, 229);
+            this.btnDJ.Name = "btnDJ";
+            this.btnDJ.Size = new System.Drawing.Size(75, 23);
+            this.btnDJ.TabIndex = 9;
+            this.btnDJ.Text = "登  记";
+            this.btnDJ.UseVisualStyleBackColor = true;
+            this.btnDJ.Click += new System.EventHandler(this.btnDJ_Click);
             // 
             // groupBox2
             // 
@@ -1367,7 +1367,7 @@ namespace RENRABEX.QianTai
             // 
             // panel2
             // 
-            this.panel2.Controls.Add(this.rb3_ZJF);
+            this.panel2.Controls.Add(this.tb3_ZJF);
             this.panel2.Controls.Add(this.label16);
             this.panel2.Dock = System.Windows.Forms.DockStyle.Top;
             this.panel2.Location = new System.Drawing.Point(0, 0);
@@ -1375,13 +1375,13 @@ namespace RENRABEX.QianTai
             this.panel2.Size = new System.Drawing.Size(723, 43);
             this.panel2.TabIndex = 3;
             // 
-            // rb3_ZJF
+            // tb3_ZJF
             // 
-            this.rb3_ZJF.Location = new System.Drawing.Point(52, 11);
-            this.rb3_ZJF.Name = "rb3_ZJF";
-            this.rb3_ZJF.Size = new System.Drawing.Size(122, 21);
-            this.rb3_ZJF.TabIndex = 4;
-            this.rb3_ZJF.TextChanged += new System.EventHandler(this.rb3_ZJF_TextChanged);
+            this.tb3_ZJF.Location = new System.Drawing.Point(52, 11);
+            this.tb3_ZJF.Name = "tb3_ZJF";
+            this.tb3_ZJF.Size = new System.Drawing.Size(122, 21);
+            this.tb3_ZJF.TabIndex = 4;
+            this.tb3_ZJF.TextChanged += new System.EventHandler(this.tb3_ZJF_TextChanged);
             // 
             // label16
             // 
@@ -1451,7 +1451,7 @@ namespace RENRABEX.QianTai
         private System.Windows.Forms.Button btnQD;
         private System.Windows.Forms.DataGridView dataGridView1;
         private System.Windows.Forms.DataGridView dataGridView2;
-        private System.Windows.Forms.Button button2;
+        private System.Windows.Forms.Button btnDJ;
         private System.Windows.Forms.GroupBox groupBox2;
         private System.Windows.Forms.TextBox tbtjrq;
         private System.Windows.Forms.Label label15;
@@ -1470,7 +1470,7 @@ namespace RENRABEX.QianTai
         private System.Windows.Forms.TextBox tb2_TM;
         private System.Windows.Forms.Label label14;
         private System.Windows.Forms.Panel panel2;
-        private System.Windows.Forms.TextBox rb3_ZJF;
+        private System.Windows.Forms.TextBox tb3_ZJF;
         private System.Windows.Forms.Label label16;
         private System.Windows.Forms.Panel panel3;
         private System.Windows.Forms.DataGridView dataGridView3;

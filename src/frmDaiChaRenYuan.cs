@@ -27,7 +27,7 @@ namespace RENRABEX.QianTai
         {
             // The hospital code from LoginUser must fit in Int16, or Convert throws. The mnemonic
             // text is passed as typed, and an empty box is passed as an empty string.
-            dtogzbBindingSource.DataSource = ServiceContainer.GetService<IShouFei>().Getdjry(Convert.ToInt16(LoginUser.yydm),this.rb3_ZJF.Text);
+            dtogzbBindingSource.DataSource = ServiceContainer.GetService<IShouFei>().Getdjry(Convert.ToInt16(LoginUser.yydm),this.tb3_ZJF.Text);
         }
 
         private void tb1_TM_KeyUp(object sender, KeyEventArgs e)
@@ -50,8 +50,8 @@ namespace RENRABEX.QianTai
                     // padded form starts with "0" only when the scan itself began with '0'. Those
                     // codes go to the It_grgzb lookup and all others to It_ttgzb, which also fills
                     // the employee number and department boxes.
-                    bool isFirstOrder = tm.ToString("0000000000").StartsWith("0");
-                    if (isFirstOrder)
+                    bool isIndividual = tm.ToString("0000000000").StartsWith("0");
+                    if (isIndividual)
                     {
 
                         ExamRecordEntity le = ServiceContainer.GetService<It_grgzb>().GetGrgzbByTm(tm);
@@ -163,8 +163,8 @@ namespace RENRABEX.QianTai
                 if (int.TryParse(_tm, out tm))
                 {
 
-                    bool isFirstOrder = tm.ToString("0000000000").StartsWith("0");
-                    if (isFirstOrder)
+                    bool isIndividual = tm.ToString("0000000000").StartsWith("0");
+                    if (isIndividual)
                     {
                         ExamRecordEntity le = ServiceContainer.GetService<It_grgzb>().GetGrgzbByTm(tm);
                         if (le == null)
@@ -211,7 +211,7 @@ namespace RENRABEX.QianTai
             }
         }
 
-        private void button2_Click(object sender, EventArgs e)
+        private void btnDJ_Click(object sender, EventArgs e)
         {
             string _tm = tb2_TM.Text.Trim();
             int tm = 0;
@@ -253,7 +253,7 @@ namespace RENRABEX.QianTai
             }
         }
 
-        private void rb3_ZJF_TextChanged(object sender, EventArgs e)
+        private void tb3_ZJF_TextChanged(object sender, EventArgs e)
         {
             // This queries the service again on every keystroke.
             dcryBind();

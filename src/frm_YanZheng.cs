@@ -78,8 +78,8 @@ namespace RENRABEX.QianTai
                 MessageBox.Show(result.Message);
                 return;
             }
-            owner.lblMeasuredNo.Text = dd.ddh;
-            owner.lblMeasuredPrice.Text = dd.jg.ToString();
+            owner.lblOnlineOrderNo.Text = dd.ddh;
+            owner.lblOnlineOrderPrice.Text = dd.jg.ToString();
             Close();
         }
     }

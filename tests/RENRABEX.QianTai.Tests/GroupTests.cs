@@ -24,7 +24,7 @@ namespace RENRABEX.QianTai.Tests
         static void Scan(BasicBusinessForm f, string tm)
         {
             Ui.Get<TextBox>(f, "tbBarcode").Text = tm;
-            Ui.Enter(f, "tbTM2_KeyDown");
+            Ui.Enter(f, "tbBarcode_KeyDown");
         }
 
         /// <summary>Chooses a row as a click does.</summary>

@@ -24,7 +24,7 @@ namespace RENRABEX.QianTai.Tests
                     BasicBusinessForm basic = ui.Open<BasicBusinessForm>();
                     Func<string, Form> verify = yzm =>
                     {
-                        Ui.Call(basic, "button1_Click");
+                        Ui.Call(basic, "btnVerifyOrder_Click");
                         Form dialog = basic.OwnedForms.OfType<frm_YanZheng>().Last();
                         Ui.Get<TextBox>(dialog, "tbYzm").Text = yzm;
                         Ui.Call(dialog, "btnYZ_Click");
@@ -37,8 +37,8 @@ namespace RENRABEX.QianTai.Tests
 
                     Ui.Call(verify("100001"), "btnQD_Click");
                     Assert.Equal(2, ui.Messages.Count);
-                    Assert.Equal("WD20240001", basic.lblMeasuredNo.Text);
-                    Assert.Equal("168", basic.lblMeasuredPrice.Text);
+                    Assert.Equal("WD20240001", basic.lblOnlineOrderNo.Text);
+                    Assert.Equal("168", basic.lblOnlineOrderPrice.Text);
 
                     Ui.Get<TextBox>(basic, "tbIdCardNo").Text = "110101199003077777";
                     Ui.Get<TextBox>(basic, "tbFullName").Text = "王网单";
@@ -47,11 +47,11 @@ namespace RENRABEX.QianTai.Tests
                     Ui.Call(basic, "btnDJ_Click");
                     Assert.Equal("登记成功", ui.Last);
                     Assert.Equal(16800L, Db.Scalar("SELECT tczje FROM grgzb WHERE sj = 'WD20240001' AND xm = '王网单'"));
-                    Assert.Equal("", basic.lblMeasuredNo.Text + basic.lblMeasuredPrice.Text);
+                    Assert.Equal("", basic.lblOnlineOrderNo.Text + basic.lblOnlineOrderPrice.Text);
 
                     Ui.Call(verify("100001"), "btnQD_Click");
                     Assert.Equal("该订单已消费，不能重复使用", ui.Last);
-                    Assert.Equal("", basic.lblMeasuredNo.Text);
+                    Assert.Equal("", basic.lblOnlineOrderNo.Text);
                 }
             }
             finally

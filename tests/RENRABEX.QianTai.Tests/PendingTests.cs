@@ -46,7 +46,7 @@ namespace RENRABEX.QianTai.Tests
                 Assert.Equal("3,4,3,4/6", States());
 
                 BindingSource waiting = Ui.Get<BindingSource>(f, "dtogzbBindingSource");
-                TextBox zjf = Ui.Get<TextBox>(f, "rb3_ZJF");
+                TextBox zjf = Ui.Get<TextBox>(f, "tb3_ZJF");
                 zjf.Text = "yf";
                 Assert.Equal("1000000004 杨帆", string.Join(";", waiting.Cast<dto_gzb>().Select(p => p.tm + " " + p.xm)));
                 zjf.Text = "yfx";
@@ -57,10 +57,10 @@ namespace RENRABEX.QianTai.Tests
                 Ui.Enter(f, "tb2_TM_KeyUp");
                 Assert.Equal(2, Ui.Get<DataGridView>(f, "dataGridView2").Rows.Count);
                 Ui.Get<TextBox>(f, "tb2_TM").Text = "0000000001";
-                Ui.Call(f, "button2_Click");
+                Ui.Call(f, "btnDJ_Click");
                 Assert.Equal("请输入条码后回车查看需要体检的人员！", ui.Last);
                 Ui.Get<TextBox>(f, "tb2_TM").Text = "1000000004";
-                Ui.Call(f, "button2_Click");
+                Ui.Call(f, "btnDJ_Click");
                 Assert.Equal("体检状态设置成功！", ui.Last);
                 Assert.Equal("3,0,3,0/2", States());
 

@@ -33,7 +33,7 @@ namespace RENRABEX.QianTai.Tests
                         if (dialog != null) Ui.Get<Button>(dialog, "btnPaiZhao").PerformClick();
                     };
                     press.Start();
-                    Ui.Call(basic, "pic_zp_Click");
+                    Ui.Call(basic, "picPhoto_Click");
                     press.Stop();
                     Assert.True(IsRed((Bitmap)Ui.Get<PictureBox>(basic, "picPhoto").Image));
 
@@ -41,7 +41,7 @@ namespace RENRABEX.QianTai.Tests
                     Ui.Get<TextBox>(basic, "tbFullName").Text = "张拍照";
                     Ui.Get<TextBox>(basic, "tbAge").Text = "34";
                     Ui.Get<ComboBox>(basic, "cbPackage").SelectedIndex = 0;
-                    Ui.Call(basic, "cbTJTC_SelectionChangeCommitted");
+                    Ui.Call(basic, "cbPackage_SelectionChangeCommitted");
                     Ui.Call(basic, "btnDJ_Click");
                     Assert.Equal(new[] { "登记成功" }, ui.Messages);
                     byte[] saved = (byte[])Db.Scalar("SELECT image FROM grgzb WHERE sfzh = '110101199001011237'");
@@ -66,7 +66,7 @@ namespace RENRABEX.QianTai.Tests
                 File.Delete(CameraFile);
                 BasicBusinessForm basic = ui.Open<BasicBusinessForm>();
                 Image before = Ui.Get<PictureBox>(basic, "picPhoto").Image;
-                Ui.Call(basic, "pic_zp_Click");
+                Ui.Call(basic, "picPhoto_Click");
                 Assert.Same(before, Ui.Get<PictureBox>(basic, "picPhoto").Image);
                 Assert.Equal("没有找到摄像头", ui.Last);
             }

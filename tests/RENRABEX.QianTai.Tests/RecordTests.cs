@@ -32,7 +32,7 @@ namespace RENRABEX.QianTai.Tests
 
         static void RegisterOnTab2(BasicBusinessForm f, Ui ui)
         {
-            Scan(f, "tbBarcode", "1000000001", "tbTM2_KeyDown");
+            Scan(f, "tbBarcode", "1000000001", "tbBarcode_KeyDown");
             Ui.Call(f, "btnDJ2_Click");
             Assert.Equal("登记成功", ui.Last);
             Assert.Equal(2, State(1000000001));
@@ -48,7 +48,7 @@ namespace RENRABEX.QianTai.Tests
                 Scan(f, "tbTM4", "1000000001", "tbTM4_KeyDown");
                 Assert.Equal("刘洋", Ui.Get<TextBox>(f, "tbXM4").Text);
                 // 重置 leaves nothing to cancel
-                Ui.Call(f, "button11_Click");
+                Ui.Call(f, "btnClear4_Click");
                 Ui.Call(f, "btnQXDJ_Click");
                 Assert.Equal("请先扫描条码查询出相应数据后再进行取消登记", ui.Last);
                 Scan(f, "tbTM4", "1000000001", "tbTM4_KeyDown");
@@ -107,13 +107,13 @@ namespace RENRABEX.QianTai.Tests
             {
                 Db.Execute("UPDATE t_tempdjxm SET ztz = 4 WHERE tm = 1000000004 AND zhbm = 2");
                 BasicBusinessForm f = Tab(ui, 5);
-                Scan(f, "txt_hs_tm", "1000000004", "textBox56_KeyDown");
+                Scan(f, "txt_hs_tm", "1000000004", "txt_hs_tm_KeyDown");
                 Assert.Equal("杨帆", Ui.Get<TextBox>(f, "txt_hs_xm").Text);
                 DataGridView gv = Ui.Get<DataGridView>(f, "dgv_jczt");
                 Assert.Equal("已检 内科检查,未检 心电图,已回收 外科检查,已检 血常规",
                     string.Join(",", gv.Rows.Cast<DataGridViewRow>().Select(r => r.Cells[0].Value + " " + r.Cells[1].Value)));
                 Assert.Equal(Color.LightGreen, gv.Rows[2].DefaultCellStyle.BackColor);
-                Ui.Call(f, "button16_Click");
+                Ui.Call(f, "btn_hs_qd_Click");
                 Assert.Equal(new[] { "此体检客人有未体检的项目，请客人确认是否要放弃这些项目？", "回收成功" }, ui.Messages);
                 Assert.Equal(4, State(1000000004));
                 Assert.Equal(0, gv.Rows.Count);
@@ -127,7 +127,7 @@ namespace RENRABEX.QianTai.Tests
             {
                 Db.Execute("UPDATE ttgzb SET tmztz = 4 WHERE tm = 1000000004");
                 BasicBusinessForm f = Tab(ui, 5);
-                Scan(f, "txt_hs_tm", "1000000004", "textBox56_KeyDown");
+                Scan(f, "txt_hs_tm", "1000000004", "txt_hs_tm_KeyDown");
                 Assert.Equal("该体检手册已经回收", Ui.Get<Label>(f, "lbl_err").Text);
                 Assert.Equal(0, ServiceContainer.GetService<IQianTai>().tijianshouchehuishou("1000000004", "admin", 1).State);
             }
@@ -142,7 +142,7 @@ namespace RENRABEX.QianTai.Tests
                 BasicBusinessForm f = Tab(ui, 6);
                 Scan(f, "txt_cx_tm", "1000000004", "txt_cx_tm_KeyDown");
                 Assert.Equal("杨帆", Ui.Get<TextBox>(f, "txt_cx_xm").Text);
-                Ui.Call(f, "button14_Click");
+                Ui.Call(f, "btn_cx_qd_Click");
                 Assert.Equal("撤销回收成功", ui.Last);
                 Assert.Equal(2, State(1000000004));
                 Assert.Null(Db.Scalar("SELECT hsrq FROM ttgzb WHERE tm = 1000000004"));
@@ -158,7 +158,7 @@ namespace RENRABEX.QianTai.Tests
                 Scan(f, "tbTM4", "1000000099", "tbTM4_KeyDown");
                 Scan(f, "tab5_TM", "1000000099", "btnCX5_Click");
                 Assert.Equal(new[] { "未能找到对应条码的登记信息", "未能找到对应条码的个人信息" }, ui.Messages);
-                Scan(f, "txt_hs_tm", "1000000099", "textBox56_KeyDown");
+                Scan(f, "txt_hs_tm", "1000000099", "txt_hs_tm_KeyDown");
                 Assert.Equal("未能找到该条码的体检信息", Ui.Get<Label>(f, "lbl_err").Text);
                 Scan(f, "txt_cx_tm", "1000000099", "txt_cx_tm_KeyDown");
                 Assert.Equal("当前条码状态不能回收！", Ui.Get<Label>(f, "lbl_cx_err").Text);

@@ -20,23 +20,23 @@ namespace RENRABEX.QianTai.Tests
             {
                 BasicBusinessForm f = ui.Open<BasicBusinessForm>();
                 Ui.Get<TextBox>(f, "tbIdCardNo").Text = NewId;
-                Ui.Enter(f, "tbSFZH_KeyDown");
+                Ui.Enter(f, "tbIdCardNo_KeyDown");
                 Assert.Equal(PubFunc.GetNlBySfz(NewId).ToString(), Ui.Get<TextBox>(f, "tbAge").Text);
                 Ui.Get<TextBox>(f, "tbFullName").Text = "王强";
                 // 男士基础套餐 at its discounted price, stored in fen: 199.50 yuan is not cut to 199.
                 Db.Execute("UPDATE tc SET yhjg = 19950 WHERE tcbm = 1");
                 Ui.Get<ComboBox>(f, "cbPackage").SelectedValue = 1;
-                Ui.Call(f, "cbTJTC_SelectionChangeCommitted");
+                Ui.Call(f, "cbPackage_SelectionChangeCommitted");
                 Assert.Equal("199.5", Ui.Get<TextBox>(f, "tbPackagePrice").Text);
                 Ui.Get<ComboBox>(f, "cbPackage").SelectedValue = 3;
-                Ui.Call(f, "cbTJTC_SelectionChangeCommitted");
+                Ui.Call(f, "cbPackage_SelectionChangeCommitted");
                 // 通用套餐 (90 yuan): 内科检查, 心电图, 血常规, 尿常规 (15); move the last row, 尿常规, out, find 肝功能 (60) by its mnemonic and add it.
                 DataGridView package = Ui.Get<DataGridView>(f, "gvPackageItems");
                 package.CurrentCell = package.Rows[3].Cells[0];
-                Ui.Call(f, "gvTCXM_CellDoubleClick", null, new DataGridViewCellEventArgs(0, 3));
+                Ui.Call(f, "gvPackageItems_CellDoubleClick", null, new DataGridViewCellEventArgs(0, 3));
                 Ui.Get<TextBox>(f, "tbDeptSearch").Text = "ggn";
-                Ui.Enter(f, "tbTJKSZJM_KeyDown");
-                Ui.Call(f, "gvTJXM_CellDoubleClick", null, new DataGridViewCellEventArgs(0, 0));
+                Ui.Enter(f, "tbDeptSearch_KeyDown");
+                Ui.Call(f, "gvDeptItems_CellDoubleClick", null, new DataGridViewCellEventArgs(0, 0));
                 Assert.Equal("135", Ui.Get<TextBox>(f, "tbSSJE").Text);
 
                 Ui.Call(f, "btnDJ_Click");
@@ -75,14 +75,14 @@ namespace RENRABEX.QianTai.Tests
             {
                 BasicBusinessForm f = ui.Open<BasicBusinessForm>();
                 Ui.Get<TextBox>(f, "tbIdCardNo").Text = ZhangWei;
-                Ui.Enter(f, "tbSFZH_KeyDown");
+                Ui.Enter(f, "tbIdCardNo_KeyDown");
                 Ui.Get<ComboBox>(f, "cbPackage").SelectedIndex = 0;
-                Ui.Call(f, "cbTJTC_SelectionChangeCommitted");
+                Ui.Call(f, "cbPackage_SelectionChangeCommitted");
                 Ui.Call(f, "btnDJ_Click");
                 Assert.Equal("登记成功", ui.Last);
 
                 Ui.Get<TextBox>(f, "tbIdCardNo").Text = ZhangWei;
-                Ui.Enter(f, "tbSFZH_KeyDown");
+                Ui.Enter(f, "tbIdCardNo_KeyDown");
                 Assert.StartsWith("该身份证号已有未完成的个人体检", ui.Last);
                 Assert.Equal(new QianTaiBLL().IfExistGJBySFZH(ZhangWei, 1).Message, ui.Last);
                 Db.Execute("UPDATE grgzb SET tmztz = 4");
@@ -110,7 +110,7 @@ namespace RENRABEX.QianTai.Tests
             {
                 BasicBusinessForm f = ui.Open<BasicBusinessForm>();
                 Ui.Get<TextBox>(f, "tbIdCardNo").Text = NewId.Substring(0, 17);
-                Ui.Enter(f, "tbSFZH_KeyDown");
+                Ui.Enter(f, "tbIdCardNo_KeyDown");
                 Assert.Equal("身份证号长度不符", ui.Last);
                 Ui.Get<TextBox>(f, "tbIdCardNo").Text = NewId;
                 Ui.Get<TextBox>(f, "tbFullName").Text = "王";
