@@ -40,10 +40,10 @@ namespace RENRABEX.QianTai
             // Eligibility is checked on the server first, and the cancel is sent only when that
             // check returns State 1. Either failure message is shown as it comes back.
             OperationResult or = qt2.IfCanCancleDJ_TJ(itm);
-            if (or.State == 1)
+            if (or.State == OperationState.Success)
             {
                 OperationResult result = qt2.CancleDJByTm(itm);
-                if (result.State == 1)
+                if (result.State == OperationState.Success)
                 {
                     MessageBox.Show(result.Message);
                     Clear4();
@@ -112,7 +112,7 @@ namespace RENRABEX.QianTai
             {
                 Clear4();
                 MessageBox.Show("未能找到对应条码的登记信息");
-            }else if (model.tmztz == 1 || model.tmztz == 2)
+            }else if (model.tmztz == (short)RENRABEX.Entities.ztz.登记 || model.tmztz == (short)RENRABEX.Entities.ztz.正在体检)
             {
                 // Copying the barcode into tbTM4_1 is what arms the cancel button. Only status 1
                 // or 2 gets here; any other status leaves the fields untouched.
@@ -167,19 +167,19 @@ namespace RENRABEX.QianTai
                 tab5_XM.Text = model.xm;
                 // SelectedIndex is set straight from the stored code, so the combo items must be
                 // in code order, starting at 0.
-                tab5_XB.SelectedIndex = (int)model.xb;
+                tab5_XB.SelectedIndex = model.xb;
                 tab5_NL.Text = model.nl.ToString();
-                tab5_HYZK.SelectedIndex = (int)model.hyzk;
+                tab5_HYZK.SelectedIndex = model.hyzk;
                 tab5_SFZH.Text = model.sfzh;
                 tab5_CSRQ.Value = model.csrq;
                 tab5_SSBM.Text = model.ssbm;
                 tab5_YGH.Text = model.ygh;
                 tab5_LXDH.Text = model.tel;
                 tab5_TXDZ.Text = model.txdz;
-                tab5_DXTJ.Checked = (model.dxtj == 1 ? true : false);
+                tab5_DXTJ.Checked = model.dxtj == 1;
                 // Single-item exam is only editable for individual exams (lx 0). The confirm
                 // handler writes 0 whenever the box is disabled.
-                tab5_DXTJ.Enabled = (model.lx == 0 ? true : false);
+                tab5_DXTJ.Enabled = model.lx == 0;
                 try
                 {
                     // A missing photo, or one that cannot be decoded, shows pz.jpg, so the previous
@@ -301,7 +301,7 @@ namespace RENRABEX.QianTai
             model.image = ms.ToArray();
             IQianTai2 qt2t = ServiceContainer.GetService<IQianTai2>();
             OperationResult result = qt2t.UpdateGzbInfo(model);
-            if (result.State == 1)
+            if (result.State == OperationState.Success)
             {
                 MessageBox.Show(result.Message);
                 // On success the photo box is reset to pz.jpg from the application folder before
@@ -317,7 +317,7 @@ namespace RENRABEX.QianTai
 
         /// <summary>
         /// Code tables for the bound combos on the recycle tab. Codes 0 and 1 are the real values
-        /// and 2 means "any". Lines 351–352 select by these codes through SelectedValue.
+        /// and 2 means "any". txt_hs_tm_KeyDown selects by these codes through SelectedValue.
         /// </summary>
         private void iniths()
         {
@@ -369,7 +369,7 @@ namespace RENRABEX.QianTai
                 // Only State 1 allows recycling. Tag then carries the registration as JSON, and
                 // its message is still shown as status text.
                 OperationResult tmstateResult = qtservice.gettmstate(tm);
-                if (tmstateResult.State != 1)
+                if (tmstateResult.State != OperationState.Success)
                 {
                     lbl_err.Text = tmstateResult.Message;
                     return;
@@ -431,7 +431,7 @@ namespace RENRABEX.QianTai
                 // numeric.
                 OperationResult result = tq.tijianshouchehuishou(txt_hs_tm.Text, this.LoginUser.username, short.Parse(this.LoginUser.yydm));
                 MessageBox.Show(result.Message);
-                if (result.State == 1)
+                if (result.State == OperationState.Success)
                 {
                     // The chained assignment blanks every text field and the error label in one
                     // statement. The sex and marital combos keep their selection.
@@ -466,8 +466,8 @@ namespace RENRABEX.QianTai
                     cx_gzb = Newtonsoft.Json.JsonConvert.DeserializeObject<RENRABEX.Entities.DTO.dto_gzb>(state.Tag);
                     txt_cx_nl.Text = cx_gzb.nl.ToString();
                     txt_cx_xm.Text = cx_gzb.xm;
-                    cbb_cx_xb.SelectedIndex = (int)cx_gzb.xb;
-                    cbb_cx_hy.SelectedIndex = (int)cx_gzb.hyzk;
+                    cbb_cx_xb.SelectedIndex = cx_gzb.xb;
+                    cbb_cx_hy.SelectedIndex = cx_gzb.hyzk;
                     txt_cx_ygh.Text = cx_gzb.ygbh;
                     txt_cx_bm.Text = cx_gzb.ygbm;
                 }
@@ -498,7 +498,7 @@ namespace RENRABEX.QianTai
             }
             // Status 5 (awaiting analysis) needs an extra confirmation. Answering No also clears
             // the loaded record.
-            if (cx_gzb.tmztz == 5)
+            if (cx_gzb.tmztz == (short)RENRABEX.Entities.ztz.待分析)
             {
                 if (MessageBox.Show("当前客户处于待分析状态，你确认回收吗？", "提示", MessageBoxButtons.YesNo, MessageBoxIcon.Asterisk) == DialogResult.No)
                 {
@@ -509,7 +509,7 @@ namespace RENRABEX.QianTai
             IQianTai qt = ServiceContainer.GetService<IQianTai>();
             OperationResult model = qt.chexiaohuishou(cx_gzb);
             MessageBox.Show(model.Message);
-            if (model.State == 1)
+            if (model.State == OperationState.Success)
             {
                 btn_cx_qx_Click(null, null);
             }
@@ -538,7 +538,7 @@ namespace RENRABEX.QianTai
             IQianTai qt = ServiceContainer.GetService<IQianTai>();
             OperationResult bll_result = qt.IfExistGJBySFZH(cardId, institutionCode);
             // State 0 from the package check stops the lookup. Any other state continues.
-            if (bll_result.State == 0)
+            if (bll_result.State == OperationState.Failure)
             {
                 MessageBox.Show(bll_result.Message);
                 tbIdCardNo.Select();
@@ -585,7 +585,7 @@ namespace RENRABEX.QianTai
                 dtpBirthDate.Value = temp;
             }
             tbAge.Text = nl.ToString();
-            tbAddress.Text = hyb.txdz == null ? "" : hyb.txdz.ToString();
+            tbAddress.Text = hyb.txdz == null ? "" : hyb.txdz;
             tbMemberNo.Text = hyb.hyh.ToString();
             tbFullName.Text = hyb.xm;
             // The stored member values take precedence over the sex derived from the ID number.

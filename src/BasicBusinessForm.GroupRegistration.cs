@@ -199,7 +199,7 @@ namespace RENRABEX.QianTai
             m_model.fddm = institutionCode;
             // Marks the barcode as registered. TJSearch rejects any tmztz other than 0, so this
             // blocks a second registration.
-            m_model.tmztz = 2;
+            m_model.tmztz = (short)ztz.正在体检;
             m_model.djczy = LoginUser.username;
             m_model.sfzh = tbSFZH2.Text;
 
@@ -220,7 +220,7 @@ namespace RENRABEX.QianTai
             // The branch's isPaidui flag is passed as text and decides the service's queueing
             // behaviour.
             var re = q.Tjdj_CK(m_model, dfd.isPaidui.ToString());
-            if (re.State == 1)
+            if (re.State == OperationState.Success)
             {
                 MessageBox.Show(re.Message);
                 tbBarcode.Text = "";
@@ -367,14 +367,11 @@ namespace RENRABEX.QianTai
                     hyzk = "不限";
                 tb3_HYZK.Text = hyzk;
 
-                var ss = htfzmx.fzjg / 100;
-                var ss1 = htfzmx.ssjg;
                 // The amount shown and later saved as tjzje comes from ssjg.
-                tb3_SSJG.Text =  ss1.ToString();
+                tb3_SSJG.Text = htfzmx.ssjg.ToString();
 
-                List<t_ttgzb> list = new List<t_ttgzb>();
                 var q = EAS.Services.ServiceContainer.GetService<It_ttgzb>();
-                list = q.GetTtgzbsByHtfzbm(htfzbm,0);
+                List<t_ttgzb> list = q.GetTtgzbsByHtfzbm(htfzbm,0);
                 ttlist = list;
                 gvHYXX.DataSource = list;
 
@@ -406,10 +403,6 @@ namespace RENRABEX.QianTai
                 gvHYXX.DataSource = null;
                 gvHYXX.DataSource = qp.ToList();
             }
-            else
-            {
-                var r = qp.ToList();
-            }
 
         }
 
@@ -430,25 +423,24 @@ namespace RENRABEX.QianTai
                 var row = gvHYXX.Rows[rn];
                 var m_t_ttgzb = row.DataBoundItem as t_ttgzb;
                 var hyh = m_t_ttgzb.hyh.ToString();
-                var sfzh = m_t_ttgzb.sfzh == null ? "" : m_t_ttgzb.sfzh.ToString();
-                var date = m_t_ttgzb.csrq;
+                var sfzh = m_t_ttgzb.sfzh == null ? "" : m_t_ttgzb.sfzh;
                 // For an unset birth date this formats DateTime.MinValue as 0001-01-01.
                 var csrq = m_t_ttgzb.csrq.ToString("yyyy-MM-dd");
-                var xm = m_t_ttgzb.xm == null ? "" : m_t_ttgzb.xm.ToString();
+                var xm = m_t_ttgzb.xm == null ? "" : m_t_ttgzb.xm;
                 var xb = m_t_ttgzb.xb;
                 var nl = m_t_ttgzb.nl.ToString();
                 int hyzk = m_t_ttgzb.hyzk;
                 var ygh = m_t_ttgzb.ygh == null ? "" : m_t_ttgzb.ygh;
-                var bm = m_t_ttgzb.ssbm == null ? "" : m_t_ttgzb.ssbm.ToString();
-                var dh = m_t_ttgzb.tel == null ? "" : m_t_ttgzb.tel.ToString();
-                var txdz = m_t_ttgzb.bz == null ? "" : m_t_ttgzb.bz.ToString();
+                var bm = m_t_ttgzb.ssbm == null ? "" : m_t_ttgzb.ssbm;
+                var dh = m_t_ttgzb.tel == null ? "" : m_t_ttgzb.tel;
+                var txdz = m_t_ttgzb.bz == null ? "" : m_t_ttgzb.bz;
                 tb3_HYH.Text = hyh;
                 tb3_SFZH.Text = sfzh;
                 tb3_CSRQ.Text = csrq;
                 tb3_XM.Text = xm;
-                cb3_XB.SelectedIndex = (int)xb;
+                cb3_XB.SelectedIndex = xb;
                 tb3_NL.Text = nl;
-                cb3_HYZK.SelectedIndex = (int)hyzk;
+                cb3_HYZK.SelectedIndex = hyzk;
                 tb3_YGH.Text = ygh;
                 tb3_BM.Text = bm;
                 tb3_DH.Text = dh;
@@ -521,7 +513,6 @@ namespace RENRABEX.QianTai
             // gv3_TJFZ_SelectionChanged.
             if (jffs == "公费")
                 jffsi = 0;
-            t_ttgzb tb = new t_ttgzb();
             // The row object bound to the grid is changed in place, so the edits show in ttlist
             // even if the service call fails.
             ttgzb.tm = tm;
@@ -530,13 +521,7 @@ namespace RENRABEX.QianTai
             ttgzb.htfzbm = htfzbm;
             ttgzb.xm = tb3_XM.Text.Trim();
             ttgzb.xb = (short)cb3_XB.SelectedIndex;
-            int nl = 0;
-            var nli = tb3_NL.Text.Trim();
-            int.TryParse(nli, out nl);
             ttgzb.hyzk = (short)cb3_HYZK.SelectedIndex;
-            var zje = tb3_SSJG.Text;
-            var zjei = 0;
-            int.TryParse(zje, out zjei);
             ttgzb.ssbm = tb3_BM.Text.Trim();
             ttgzb.ygh = tb3_YGH.Text.Trim();
             ttgzb.djczy = LoginUser.username;
@@ -545,16 +530,15 @@ namespace RENRABEX.QianTai
             ttgzb.tel = tb3_DH.Text.Trim();
             ttgzb.tjrq = DateTime.Now;
             var csrqstr = tb3_CSRQ.Text.Trim();
-            DateTime csrq; ;
+            DateTime csrq;
             DateTime.TryParse(csrqstr, out csrq);
             ttgzb.csrq = csrq;
 
             IFenDian ifd = EAS.Services.ServiceContainer.GetService<IFenDian>();
             FenDian dfd = ifd.getFenDianById(Convert.ToInt32(LoginUser.yydm));
 
-            OperationResult re = new OperationResult();
-            re = q.Tjdj_XC(ttgzb, jffsi, dfd.isPaidui.ToString());
-            if (re.State == 1)
+            OperationResult re = q.Tjdj_XC(ttgzb, jffsi, dfd.isPaidui.ToString());
+            if (re.State == OperationState.Success)
             {
                 var rn3 = gvHYXX.SelectedRows[0].Index;
                 t_ttgzb ttgzb3 = gvHYXX.Rows[rn3].DataBoundItem as t_ttgzb;
@@ -798,7 +782,7 @@ namespace RENRABEX.QianTai
             {
                 var t_ttdj = q.InsertTtgzb(t_Ttgzb);
 
-                if (t_ttdj.State == 0)
+                if (t_ttdj.State == OperationState.Failure)
                 {
                     MessageBox.Show("添加失败，" + t_ttdj.Message);
                 }
@@ -829,7 +813,7 @@ namespace RENRABEX.QianTai
                 t_Ttgzb.tel = dh;
                 t_Ttgzb.image = ms.ToArray();
                 var t_ttdj = q.UpdateTtgzb(t_Ttgzb);
-                if (t_ttdj.State == 0)
+                if (t_ttdj.State == OperationState.Failure)
                 {
                     MessageBox.Show("修改失败，" + t_ttdj.Message);
                 }
@@ -924,7 +908,7 @@ namespace RENRABEX.QianTai
             // message is shown and focus moves to tbIdCardNo.
             OperationResult gj = q3.IfExistGJBySFZH(sfzh, institutionCode);
 
-            if (gj.State == 0)
+            if (gj.State == OperationState.Failure)
             {
                 MessageBox.Show(gj.Message);
                 tbIdCardNo.Select();

@@ -131,7 +131,7 @@ namespace RENRABEX.QianTai
             MemberEntity hyb = new MemberEntity();
             // A member number is allocated even when the typed member number is reused, so every
             // registration consumes one number from this sequence.
-            new_hyh = bll.gethyh((int)institutionCode, 1);
+            new_hyh = bll.gethyh(institutionCode, 1);
             
             hyb.sfz = sfz;
             hyb.yhjb = (short)cbExamType.SelectedIndex;
@@ -158,7 +158,7 @@ namespace RENRABEX.QianTai
             }
 
             ExamRecordEntity tjxx = new ExamRecordEntity();
-            int new_tm = bll.gettmh((int)institutionCode, 0,1);
+            int new_tm = bll.gettmh(institutionCode, 0,1);
 
             tjxx.tm = new_tm;
             tjxx.hyh = new_hyh;
@@ -168,7 +168,7 @@ namespace RENRABEX.QianTai
             tjxx.nl = nl;
             tjxx.hyzk = hyzk;
             tjxx.tjrq = DateTime.Now;
-            tjxx.tmztz = 1;
+            tjxx.tmztz = (short)ztz.登记;
             tjxx.tckxfbz = 0;
             tjxx.czjjxbj = 1;
             // The on-screen totals are whole units taken from the text boxes and are stored
@@ -187,8 +187,7 @@ namespace RENRABEX.QianTai
             tjxx.dxtj = dxtj;
 
             tjxx.khlx = khlx;
-            SalesStaffEntity zdyh = new SalesStaffEntity();
-            zdyh = (SalesStaffEntity)cbSalesStaff.SelectedItem;
+            SalesStaffEntity zdyh = (SalesStaffEntity)cbSalesStaff.SelectedItem;
             tjxx.xiaoshou = (zdyh == null) ? "" : zdyh.bm.ToString();
 
             tjxx.sfzh = sfz;
@@ -215,10 +214,9 @@ namespace RENRABEX.QianTai
             {
                 for (int i = 0; i < list.Count; i++)
                 {
-                    string zhmc = list[i].zhmc;
                     int zhbm = list[i].zhbm;
                     AddOnEntity jjxb = new AddOnEntity();
-                    jjxb.xh = bll.GetMax("dbo.jjx", 1); ;
+                    jjxb.xh = bll.GetMax("dbo.jjx", 1);
                     jjxb.tm = new_tm;
                     jjxb.zhbm = zhbm;
                     jjxb.jjx = 0;
@@ -240,10 +238,9 @@ namespace RENRABEX.QianTai
             {
                 for (int i = 0; i < lstJXMX.Count; i++)
                 {
-                    string zhmc = lstJXMX[i].zhmc;
                     int zhbm = lstJXMX[i].zhbm;
                     AddOnEntity jjxb = new AddOnEntity();
-                    jjxb.xh = bll.GetMax("dbo.jjx", 1); ;
+                    jjxb.xh = bll.GetMax("dbo.jjx", 1);
                     jjxb.tm = new_tm;
                     jjxb.zhbm = zhbm;
                     jjxb.jjx = 1;
@@ -291,15 +288,13 @@ namespace RENRABEX.QianTai
                 // so moving items out lowers it.
                 if (tc.sjjg != tc.yhjg)
                 {
-                    double yhjgd = 0;
-                    double.TryParse((tc.yhjg / 100.0).ToString(), out yhjgd);
+                    double yhjgd = tc.yhjg / 100.0;
                     tbPackagePrice.Text = yhjgd.ToString();
                     double zl = (double)udPackageRate.Value;
                     // The discounted price is stored in fen and shown in yuan; the rate box is in
                     // percent, so 19950 at a rate of 100 shows 199.5 as the price and 200 rounded.
                     double zhje = yhjgd * zl / 100;
-                    double zhjeTemp = Math.Round(zhje, 0);
-                    tbPackageSubtotal.Text = zhjeTemp.ToString();
+                    tbPackageSubtotal.Text = Math.Round(zhje, 0).ToString();
 
                     string str = tbAddOnSubtotal.Text.Trim();
                     double zhje2 = 0;
@@ -331,8 +326,7 @@ namespace RENRABEX.QianTai
                     tbPackagePrice.Text = yhjg.ToString();
                     double zl = (double)udPackageRate.Value;
                     double zhje = yhjg * zl / 100;
-                    double zhjeTemp = Math.Round(zhje, 0);
-                    tbPackageSubtotal.Text = zhjeTemp.ToString();
+                    tbPackageSubtotal.Text = Math.Round(zhje, 0).ToString();
 
                     string str = tbAddOnSubtotal.Text.Trim();
                     double zhje2 = 0;
@@ -362,8 +356,7 @@ namespace RENRABEX.QianTai
             tbAddOnPrice.Text = jxjg.ToString();
             double zl = (double)udAddOnRate.Value;
             double zhje = jxjg * zl / 100;
-            double zhjeTemp = Math.Round(zhje, 0);
-            tbAddOnSubtotal.Text = zhjeTemp.ToString();
+            tbAddOnSubtotal.Text = Math.Round(zhje, 0).ToString();
 
             string str = tbPackageSubtotal.Text.Trim();
             double zhje2 = 0;
@@ -377,16 +370,14 @@ namespace RENRABEX.QianTai
 
         private void cbGender_SelectionChangeCommitted(object sender, EventArgs e)
         {
-            int index = cbGender.SelectedIndex;
-            short dm = (short)index;
+            short dm = (short)cbGender.SelectedIndex;
             // The package list and the searchable items depend on gender and marital status, so a
             // real change reloads both and clears every grid and total; choosing the same value
             // again keeps what is shown.
             if (dm != lastGenderIndex)
             {
                 lastGenderIndex = dm;
-                int index1 = cbMaritalStatus.SelectedIndex;
-                short dm1 = (short)index1;
+                short dm1 = (short)cbMaritalStatus.SelectedIndex;
 
                 Load_tab1_TC(dm, dm1);
                 Load_tab1_ZHXM("", dm, dm1);
@@ -404,13 +395,11 @@ namespace RENRABEX.QianTai
         }
         private void cbMaritalStatus_SelectionChangeCommitted(object sender, EventArgs e)
         {
-            int   index = cbMaritalStatus.SelectedIndex;
-            short dm = (short)index;
+            short dm = (short)cbMaritalStatus.SelectedIndex;
             if (dm != lastMaritalIndex)
             {
                 lastMaritalIndex = dm;
-                int index1 = cbGender.SelectedIndex;
-                short dm1 = (short)index1;
+                short dm1 = (short)cbGender.SelectedIndex;
 
                 Load_tab1_TC(dm1, dm);
                 Load_tab1_ZHXM("", dm1, dm);

@@ -383,10 +383,7 @@ namespace RENRABEX.QianTai
 
             // A login code that is not a valid short leaves institutionCode at 0, and every
             // institution-filtered query then uses 0.
-            string temp = LoginUser.yydm;
-            short d = 0;
-            short.TryParse(temp, out d);
-            institutionCode = d;
+            short.TryParse(LoginUser.yydm, out institutionCode);
 
             It_zhxm service_itzhxm = ServiceContainer.GetService<It_zhxm>();
             allDtoItems = service_itzhxm.GetZhxm(institutionCode);
@@ -450,9 +447,8 @@ namespace RENRABEX.QianTai
         {
             // This parses the login code again into a short. The department loader below parses it
             // as an int, so the two agree only for values that fit in a short.
-            string temp = LoginUser.yydm;
             short d = 0;
-            short.TryParse(temp, out d);
+            short.TryParse(LoginUser.yydm, out d);
 
             IQianTai2 service = ServiceContainer.GetService<IQianTai2>();
             lty = service.GetYgzdByFD(d);
@@ -479,9 +475,8 @@ namespace RENRABEX.QianTai
         /// </summary>
         void Load_tab1_KS()
         {
-            string temp = LoginUser.yydm;
             int d = 0;
-            int.TryParse(temp, out d);
+            int.TryParse(LoginUser.yydm, out d);
             // -1 is passed as the department argument to GetAllks, and an empty string as its
             // first argument.
             int ks = -1;
@@ -553,7 +548,7 @@ namespace RENRABEX.QianTai
             // contains the text are shown. The xb and hyzk parameters are not used in this filter.
             var lzhxm = from t in allDtoItems
                         where
-                        (zjf == null || zjf == "" ? true : t.zjm.Contains(zjf))
+                        (zjf == null || zjf == "" || t.zjm.Contains(zjf))
                         select t;
             if (lzhxm.Any())
             {
@@ -668,7 +663,7 @@ namespace RENRABEX.QianTai
                 }
                 tbAge.Text = nl.ToString();
 
-                tbAddress.Text = model.txdz == null ? "" : model.txdz.ToString();
+                tbAddress.Text = model.txdz == null ? "" : model.txdz;
 
                 // Unlike tel1 and txdz, hyh is converted without a null check.
                 tbMemberNo.Text = model.hyh.ToString();

@@ -4,6 +4,7 @@ using System.Windows.Forms;
 
 using RENRABEX.BLL;
 using RENRABEX.Entities;
+using RENRABEX.Data;
 
 using EAS.Services;
 using RENRABEX.Kernel;
@@ -91,11 +92,11 @@ namespace RENRABEX.QianTai
                         cbXB.SelectedIndex = le.xb;
                         cbHYZK.SelectedIndex = le.hyzk;
                     }
-                    // Items are listed with status 0 here, while the register tab lists items with
+                    // Items are listed with ztz.正在待检 here, while the register tab lists items with
                     // ztz.回收. The grid row count later decides whether the take-back button may
                     // proceed, and the name box's Tag keeps the barcode that was checked.
                     tbXM.Tag = tm;
-                    List<t_tempdjxm> list = ServiceContainer.GetService<It_tempdjxm>().GetModelBytm(tm, (short)0);
+                    List<t_tempdjxm> list = ServiceContainer.GetService<It_tempdjxm>().GetModelBytm(tm, (short)ztz.正在待检);
                     ttempdjxmBindingSource.DataSource = list;
 
                 }
@@ -130,9 +131,9 @@ namespace RENRABEX.QianTai
                 else
                 {
                     // Updatedjxm is given the items' new status first and the person's second. Only
-                    // State == 1 clears the form and refreshes the pending list; any other result
+                    // Success clears the form and refreshes the pending list; any other result
                     // leaves the inputs as they are and shows nothing.
-                    if (ServiceContainer.GetService<It_tempdjxm>().Updatedjxm(tm, (short)ztz.回收, (short)ztz.准备体检).State == 1)
+                    if (ServiceContainer.GetService<It_tempdjxm>().Updatedjxm(tm, (short)ztz.回收, (short)ztz.准备体检).State == OperationState.Success)
                     {
                         this.tb1_TM.Text = "";
                         tbXM.Text = "";
@@ -236,7 +237,7 @@ namespace RENRABEX.QianTai
                 {
                     // Taken-back items go back to 正在待检 and the person to 正在体检, in the same order
                     // as in the take-back update.
-                    if (ServiceContainer.GetService<It_tempdjxm>().Updatedjxm(tm, (short)ztz.正在待检, (short)ztz.正在体检).State == 1)
+                    if (ServiceContainer.GetService<It_tempdjxm>().Updatedjxm(tm, (short)ztz.正在待检, (short)ztz.正在体检).State == OperationState.Success)
                     {
                         this.tb2_TM.Text = "";
                         tbxm2.Text = "";

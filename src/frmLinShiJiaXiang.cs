@@ -7,6 +7,7 @@ using RENRABEX.Kernel;
 using RENRABEX.BLL;
 using RENRABEX.Entities;
 using RENRABEX.Entities.DTO;
+using RENRABEX.Data;
 
 namespace RENRABEX.QianTai
 {
@@ -122,7 +123,7 @@ namespace RENRABEX.QianTai
             var result=iqiantai.LSJX(lst, tmh, jffs,lxz, fddm, LoginUser.username);
             // State 1 means success. Only then is the screen cleared; on failure the pending list
             // stays for another try.
-            if (result.State == 1)
+            if (result.State == OperationState.Success)
             {
                 MessageBox.Show(result.Message);
                 Clear();
@@ -255,8 +256,7 @@ namespace RENRABEX.QianTai
             lsjx.zhbm = zhxm.zhbm;//组合编码             allowempty 是
             lsjx.zhmc = zhxm.zhmc;//组合名称             allowempty  是
             lsjx.ksbm = zhxm.ksbm;//科室编码             allowempty  是
-            SalesStaffEntity ygzd = new SalesStaffEntity();
-            ygzd = (SalesStaffEntity)cbJYYS.SelectedItem;
+            SalesStaffEntity ygzd = (SalesStaffEntity)cbJYYS.SelectedItem;
             lsjx.jyys = ygzd == null ? "无" : ygzd.xm;
             // A missing doctor, or a bm of -1 or 0, is stored as code 0 with the name "无".
             if (ygzd == null || ygzd.bm == -1 || ygzd.bm == 0)
@@ -267,7 +267,7 @@ namespace RENRABEX.QianTai
             else
             {
                 lsjx.jyys = ygzd.xm;
-                lsjx.jyysbm = (int)ygzd.bm;
+                lsjx.jyysbm = ygzd.bm;
             }
 
             lsjx.jg_v = zhxm.jg;//单价             allowempty 是
@@ -334,7 +334,6 @@ namespace RENRABEX.QianTai
         /// </summary>
         private void SetJXFY()
         {
-            var temp = new List<dto_lsjx>();
             if (gvLSJX.DataSource == null)
             {
                 tbLJJ.Text = "0";
@@ -342,7 +341,7 @@ namespace RENRABEX.QianTai
             }
             else
             {
-                temp = gvLSJX.DataSource as List<dto_lsjx>;
+                var temp = gvLSJX.DataSource as List<dto_lsjx>;
                 double jg = 0;//折前价
                 double jg1 = 0;
                 for (int i = 0; i < temp.Count; i++)
@@ -353,10 +352,8 @@ namespace RENRABEX.QianTai
                 }
                 // The totals are cut to whole numbers toward zero, not rounded. For example, 199.5
                 // shows as 199. The stored row prices keep their fractions.
-                int jg_tolong = (int)jg;
-                int jg1_tolong = (int)jg1;
-                tbLJJ.Text = jg_tolong.ToString();
-                tbSSJE.Text = jg1_tolong.ToString();
+                tbLJJ.Text = ((int)jg).ToString();
+                tbSSJE.Text = ((int)jg1).ToString();
             }
         }
 
@@ -365,7 +362,6 @@ namespace RENRABEX.QianTai
         /// </summary>
         private void ZLChange(Int16 zl)
         {
-            var temp = new List<dto_lsjx>();
             if (gvLSJX.DataSource == null)
             {
                 tbLJJ.Text = "0";
@@ -373,7 +369,7 @@ namespace RENRABEX.QianTai
             }
             else
             {
-                temp = gvLSJX.DataSource as List<dto_lsjx>;
+                var temp = gvLSJX.DataSource as List<dto_lsjx>;
                 List<dto_lsjx> temp1 = new List<dto_lsjx>();
                 double jg = 0;//折前价
                 double jg1 = 0;
@@ -394,10 +390,8 @@ namespace RENRABEX.QianTai
                 gvLSJX.DataSource = null;
                 gvLSJX.DataSource = temp1;
 
-                int jg2 = (int)jg;
-                int jg3 = (int)jg1;
-                tbLJJ.Text = jg2.ToString();
-                tbSSJE.Text = jg3.ToString();
+                tbLJJ.Text = ((int)jg).ToString();
+                tbSSJE.Text = ((int)jg1).ToString();
             }
         }
         #endregion
@@ -440,7 +434,7 @@ namespace RENRABEX.QianTai
                 }
                 // Items can be added only in status 2 or 3. Any other status is refused before tmh
                 // is set.
-                if (info.tmztz == 2 || info.tmztz == 3)  //体检人状态在检和登记完成可加项
+                if (info.tmztz == (short)ztz.正在体检 || info.tmztz == (short)ztz.体检完成)  //体检人状态在检和登记完成可加项
                 {
                     tmh = tm;            //单号
                     lxz = info.lx;       //假如lxz不赋值就会从0开始自增
@@ -478,8 +472,8 @@ namespace RENRABEX.QianTai
                         // For non-self-pay clients the contract record sets both the payment mode
                         // and the rate. Setting nudZL.Value raises ValueChanged, which reprices
                         // any rows already pending.
-                        cbJFFS.SelectedIndex = (int)htfzb.jxgzfbj;
-                        nudZL.Value = (decimal)htfzb.jxzl;
+                        cbJFFS.SelectedIndex = htfzb.jxgzfbj;
+                        nudZL.Value = htfzb.jxzl;
                     }
 
                 }
