@@ -35,7 +35,7 @@ namespace RENRABEX.QianTai
         List<SalesStaffEntity> lty = new List<SalesStaffEntity>();              //项目建议医师
 
         /// <summary>
-        /// 组合项数据,jury后做简码筛选
+        /// 组合项数据,query后做简码筛选
         /// </summary>
         List<CheckItemDto> led; 
         #endregion
